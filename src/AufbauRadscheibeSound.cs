@@ -1,0 +1,15 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Pitch follows the shared RadScheibe.speed, so a speed of 55 plays at pitch 1 and a speed of 0 is
+/// silent.
+/// </summary>
+[Serializable]
+public class AufbauRadscheibeSound : MonoBehaviour
+{
+	public virtual void Update()
+	{
+		GetComponent<AudioSource>().pitch = ((RadScheibe.speed / 55));
+	}
+}

@@ -1,0 +1,84 @@
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// LED rear light: long steady glow, then a burst of flashes, while switched on.
+/// </summary>
+[System.Serializable]
+public class CommanderGondelLEDHinten1 : MonoBehaviour
+{
+    public virtual void Update()
+    {
+        // Until an turns true this fires every frame and may start several loops.
+        if (CommanderFahrpultKnopf3.fenster == 1 && !an || Input.GetKeyDown("f5") && !an)
+        {
+            StartCoroutine(boolAN());
+        }
+
+        if (CommanderFahrpultKnopf3.fenster == 0 && an || Input.GetKeyDown("f5") && an)
+        {
+            StartCoroutine(boolAUS());
+        }
+    }
+
+    public virtual IEnumerator boolAN()
+    {
+        yield return new WaitForSeconds(0.00001f);
+        an = true;
+        StartCoroutine(Licht());
+    }
+
+    /// <summary>
+    /// Switching off waits 0.1 s before clearing an, so the off check in Update keeps starting new
+    /// copies for those frames.
+    /// </summary>
+    public virtual IEnumerator boolAUS()
+    {
+        yield return new WaitForSeconds(0.1f);
+        an = false;
+        GetComponent<Renderer>().material = LightOff;
+        StopAllCoroutines();
+    }
+
+    /// <summary>
+    /// Each cycle lasts 8.9 s: 8 s on, then four 0.1 s on flashes, ending off.
+    /// </summary>
+    public virtual IEnumerator Licht()
+    {
+        while (an)
+        {
+            // The off-check runs only at the top of the loop, so one cycle finishes after an goes
+            // false unless boolAUS stops it.
+            GetComponent<Renderer>().material = LightOn;
+            yield return new WaitForSeconds(8);
+            GetComponent<Renderer>().material = LightOff;
+            yield return new WaitForSeconds(0.1f);
+            GetComponent<Renderer>().material = LightOn;
+            yield return new WaitForSeconds(0.1f);
+            GetComponent<Renderer>().material = LightOff;
+            yield return new WaitForSeconds(0.1f);
+            GetComponent<Renderer>().material = LightOn;
+            yield return new WaitForSeconds(0.1f);
+            GetComponent<Renderer>().material = LightOff;
+            yield return new WaitForSeconds(0.1f);
+            GetComponent<Renderer>().material = LightOn;
+            yield return new WaitForSeconds(0.1f);
+            GetComponent<Renderer>().material = LightOff;
+            yield return new WaitForSeconds(0.1f);
+            GetComponent<Renderer>().material = LightOn;
+            yield return new WaitForSeconds(0.1f);
+            GetComponent<Renderer>().material = LightOff;
+            yield return new WaitForSeconds(0.1f);
+        }
+    }
+
+    public virtual void Main()
+    {
+        an = false;
+    }
+
+    public Material LightOn;
+    public Material LightOff;
+    public GameObject Lichtschalter;
+    public bool an;
+}

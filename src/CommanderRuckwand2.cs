@@ -1,0 +1,60 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Back-wall lamp on Knopf8 or F7; it lights in the second of three 75 ms steps.
+/// </summary>
+[Serializable]
+public class CommanderRuckwand2 : MonoBehaviour 
+{
+	public Material LightOn;
+	public Material LightOff;
+	public GameObject Lichtschalter;
+	public bool an;
+	public virtual  void  Update ()
+	{
+		// The "!an" guard limits starts to one while the switch stays on.
+		if (FahrpultCommanderKnopf8.fenster == 1 && !an || Input.GetKeyDown("f7") && !an) 
+		{
+			StartCoroutine(boolAN());
+		}
+		if (FahrpultCommanderKnopf8.fenster == 0 && an || Input.GetKeyDown("f7") && an) 
+		{
+			StartCoroutine(boolAUS());
+		}
+	}
+
+	public virtual  IEnumerator boolAN ()
+	{
+		yield return new WaitForSeconds(1E-06f);
+		an = true;
+		StartCoroutine(Licht());
+	}
+
+	public virtual  IEnumerator boolAUS ()
+	{
+		yield return new WaitForSeconds(1E-06f);
+		an = false;
+		GetComponent<Renderer>().material = LightOff;
+		// StopAllCoroutines cancels Licht, so the lamp is not set to LightOn again.
+		StopAllCoroutines();
+	}
+	public virtual  IEnumerator Licht ()
+	{
+		while (an)
+		{
+			GetComponent<Renderer>().material = LightOff;
+			yield return new WaitForSeconds(0.075f);
+			GetComponent<Renderer>().material = LightOn;
+			yield return new WaitForSeconds(0.075f);
+			GetComponent<Renderer>().material = LightOff;
+			yield return new WaitForSeconds(0.075f);
+		}
+	}
+	public virtual  void  Main ()
+	{
+		an = false;
+	}
+}

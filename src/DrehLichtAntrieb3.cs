@@ -1,0 +1,81 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// f6 toggles a sweep of the Y angle between 215 and 355 degrees.
+/// </summary>
+[System.Serializable]
+public class DrehLichtAntrieb3 : MonoBehaviour
+{
+	public int Antrieb;
+	public int Antrieb2;
+
+	public virtual void Update()
+	{
+		if (Input.GetKeyUp("f6"))
+		{
+			if (Antrieb == 0)
+			{
+				Antrieb = 1;
+			}
+			else
+			{
+				Antrieb = 0;
+			}
+		}
+		// Direction flips only inside a 2 degree window around 215 and 355; a step that jumps past
+		// the window leaves the direction unchanged.
+		if (!(transform.eulerAngles.y >= 216f) && Antrieb2 == 0 && !(transform.eulerAngles.y <= 214f) && Antrieb2 == 0)
+		{
+			Antrieb2 = 1;
+		}
+		if (!(transform.eulerAngles.y >= 356f) && Antrieb2 == 1 && !(transform.eulerAngles.y <= 354f) && Antrieb2 == 1)
+		{
+			Antrieb2 = 0;
+		}
+		float y;
+		Vector3 eulerAngles;
+		float num;
+		Vector3 eulerAngles2;
+		int num2;
+		Vector3 eulerAngles3;
+		if (Antrieb2 == 1 && Antrieb == 1 && !(transform.eulerAngles.y >= 355f))
+		{
+			// Step uses Time.maximumDeltaTime, a fixed setting, so the per-frame step is constant
+			// and not tied to frame time.
+			y = transform.eulerAngles.y + 4.5f * Time.maximumDeltaTime;
+			eulerAngles = transform.eulerAngles;
+			float num3;
+			eulerAngles.y = num3 = y;
+			Vector3 Object3;
+			transform.eulerAngles = Object3 = eulerAngles;
+		}
+		if (Antrieb2 == 0 && Antrieb == 1)
+		{
+			if (!(transform.eulerAngles.y <= 215f))
+			{
+				num = transform.eulerAngles.y - 4.5f * Time.maximumDeltaTime;
+				eulerAngles2 = transform.eulerAngles;
+				float num4;
+				eulerAngles2.y = num4 = num;
+				Vector3 Object3;
+				transform.eulerAngles = Object3 = eulerAngles2;
+			}
+			// Snaps back to 215 when the downward step overshoots, keeping y inside the flip
+			// window.
+			if (!(transform.eulerAngles.y >= 215f))
+			{
+				num2 = 215;
+				eulerAngles3 = transform.eulerAngles;
+				float num5;
+				eulerAngles3.y = num5 = (float)num2;
+				Vector3 Object3;
+				transform.eulerAngles = Object3 = eulerAngles3;
+			}
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

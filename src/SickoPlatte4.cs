@@ -1,0 +1,94 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class SickoPlatte4 : MonoBehaviour
+{
+    public int fenster;
+
+    public int MotorStart;
+
+    public GameObject Arm;
+
+    public GameObject Bugel;
+
+    public int Bugel2;
+
+    public SickoPlatte4()
+    {
+        Bugel2 = 1;
+    }
+
+    /// <summary>
+    /// Same as SickoPlatte3, except P toggles fenster even while the motor is off.
+    /// </summary>
+    public virtual void Update()
+    {
+        if (Input.GetKeyDown("left ctrl"))
+        {
+            if (MotorStart == 0)
+            {
+                MotorStart = 1;
+            }
+            else
+            {
+                MotorStart = 0;
+            }
+        }
+        // The bar toggle needs this platform's own x angle above 329.
+        if (Input.GetKeyDown("b") && MotorStart == 1 && !(transform.eulerAngles.x <= 329f))
+        {
+            if (Bugel2 == 1)
+            {
+                Bugel2 = 0;
+            }
+            else
+            {
+                Bugel2 = 1;
+            }
+        }
+        // There is no MotorStart check here, unlike the other platforms, so fenster can flip while
+        // stopped.
+        if (Input.GetKeyDown("p"))
+        {
+            if (fenster == 0)
+            {
+                fenster = 1;
+            }
+            else
+            {
+                fenster = 0;
+            }
+        }
+        // Raising stops at 25 degrees and lowering stops at 30, as in SickoPlatte3.
+        if (fenster == 1 && MotorStart == 1 && Bugel2 == 0 && !(Bugel.transform.eulerAngles.x <= 89.5f) && !(Arm.GetComponent<HingeJoint>().limits.min >= 0.05f) && !(Arm.GetComponent<HingeJoint>().limits.min <= -0.05f) && !(transform.eulerAngles.x >= 25f))
+        {
+            float x = transform.eulerAngles.x + 0.3f * Time.maximumDeltaTime;
+            Vector3 eulerAngles = transform.eulerAngles;
+            eulerAngles.x = x;
+            transform.eulerAngles = eulerAngles;
+        }
+        if (fenster == 0 && MotorStart == 1 && Bugel2 == 0 && !(Bugel.transform.eulerAngles.x <= 89.5f) && !(Arm.GetComponent<HingeJoint>().limits.min >= 0.05f) && !(Arm.GetComponent<HingeJoint>().limits.min <= -0.05f))
+        {
+            if (!(transform.eulerAngles.x <= 30f))
+            {
+                float x2 = transform.eulerAngles.x - 0.3f * Time.maximumDeltaTime;
+                Vector3 eulerAngles = transform.eulerAngles;
+                eulerAngles.x = x2;
+                transform.eulerAngles = eulerAngles;
+            }
+            // Unreachable, since eulerAngles.x is never negative.
+            if (!(transform.eulerAngles.x >= -320f))
+            {
+                int num = -320;
+                Vector3 eulerAngles = transform.eulerAngles;
+                eulerAngles.x = num;
+                transform.eulerAngles = eulerAngles;
+            }
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class abe : MonoBehaviour
+{
+	public int fenster;
+
+	public virtual void Update()
+	{
+		if (Input.GetKeyDown(KeyCode.B))
+		{
+			if (fenster == 0)
+			{
+				fenster = 1;
+			}
+			else
+			{
+				fenster = 0;
+			}
+		}
+		if (fenster == 1 && !(transform.eulerAngles.x >= 200f))
+		{
+			float x = transform.eulerAngles.y + 2 * Time.maximumDeltaTime;
+			Vector3 eulerAngles = transform.eulerAngles;
+			float @in;
+			eulerAngles.y = @in = x;
+			Vector3 @is;
+			transform.eulerAngles = @is = eulerAngles;
+		}
+		if (fenster == 0)
+		{
+			if (!(transform.eulerAngles.x <= 82.50011f))
+			{
+				float z = transform.eulerAngles.x - 2 * Time.maximumDeltaTime;
+				Vector3 eulerAngles2 = transform.eulerAngles;
+				float @add;
+				eulerAngles2.x = @add = z;
+				Vector3 @and;
+				transform.eulerAngles = @and = eulerAngles2;
+			}
+			if (!(transform.eulerAngles.x >= 82.50011f))
+			{
+				float @as = 82.50011f;
+				Vector3 eulerAngles3 = transform.eulerAngles;
+				float ddp;
+				eulerAngles3.x = ddp = @as;
+				Vector3 ddq;
+				transform.eulerAngles = ddq = eulerAngles3;
+			}
+		}
+	}
+
+	public abe()
+	{
+	}
+}
