@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Pitch follows the shared RadScheibe.speed, so a speed of 55 plays at pitch 1 and a speed of 0 is
+/// Pitch follows the shared RadscheibeDrehung.speed, so a speed of 55 plays at pitch 1 and a speed of 0 is
 /// silent.
 /// </summary>
 [Serializable]
@@ -10,6 +10,6 @@ public class AufbauRadscheibeSound : MonoBehaviour
 {
 	public virtual void Update()
 	{
-		GetComponent<AudioSource>().pitch = ((RadScheibe.speed / 55));
+		GetComponent<AudioSource>().pitch = ((RadscheibeDrehung.speed / 55));
 	}
 }

@@ -2,13 +2,13 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Pitch follows the shared Platte.speed, so a speed of 55 plays at pitch 1.
+/// Pitch follows the shared PlatteCommander.speed, so a speed of 55 plays at pitch 1.
 /// </summary>
 [Serializable]
 public class BreakDanceDortarelPlatteSound : MonoBehaviour
 {
 	public virtual void Update()
 	{
-		GetComponent<AudioSource>().pitch = ((Platte.speed / 55));
+		GetComponent<AudioSource>().pitch = ((PlatteCommander.speed / 55));
 	}
 }

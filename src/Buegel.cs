@@ -31,36 +31,36 @@ public class Buegel : MonoBehaviour
 				fenster = 0;
 			}
 		}
-		if (fenster == 0 && !(transform.rotation.x <= 82.50011f))
+		if (fenster == 0 && !(transform.eulerAngles.x <= 82.50011f))
 		{
-			float x = transform.rotation.x - 4 * Time.maximumDeltaTime;
-			Quaternion rotation = transform.rotation;
+			float x = transform.eulerAngles.x - 4 * Time.maximumDeltaTime;
+			Vector3 rotation = transform.eulerAngles;
 			float @in;
 			rotation.x = @in = x;
-			Quaternion @is;
-			transform.rotation = @is = rotation;
+			Vector3 @is;
+			transform.eulerAngles = @is = rotation;
 		}
 		if (fenster != 1)
 		{
 			return;
 		}
-		if (!(transform.rotation.x >= 200f))
+		if (!(transform.eulerAngles.x >= 200f))
 		{
-			float z = transform.rotation.x + 4 * Time.maximumDeltaTime;
-			Quaternion rotation2 = transform.rotation;
+			float z = transform.eulerAngles.x + 4 * Time.maximumDeltaTime;
+			Vector3 rotation2 = transform.eulerAngles;
 			float @add;
 			rotation2.x = @add = z;
-			Quaternion @and;
-			transform.rotation = @and = rotation2;
+			Vector3 @and;
+			transform.eulerAngles = @and = rotation2;
 		}
-		if (!(transform.rotation.x >= 200f))
+		if (!(transform.eulerAngles.x >= 200f))
 		{
 			int @as = 200;
-			Quaternion rotation3 = transform.rotation;
+			Vector3 rotation3 = transform.eulerAngles;
 			float ddp;
 			rotation3.x = ddp = @as;
-			Quaternion ddq;
-			transform.rotation = ddq = rotation3;
+			Vector3 ddq;
+			transform.eulerAngles = ddq = rotation3;
 		}
 	}
 }

@@ -39,7 +39,7 @@ public class SuperChaosGondelKreuzLicht3 : MonoBehaviour
 						if (Input.GetKeyUp("f6") && Strobo == 1)
 						{
 						an = true;
-						StartCoroutine(Licht());
+						StartCoroutine("Licht");
 										
 									}
 						
@@ -48,7 +48,7 @@ public class SuperChaosGondelKreuzLicht3 : MonoBehaviour
 						if (Input.GetKeyUp(KeyCode.Space) && Strobo == 1)
 						{
 						an = true;
-						StartCoroutine(Licht());
+						StartCoroutine("Licht");
 										
 									}
 						
@@ -69,7 +69,7 @@ public class SuperChaosGondelKreuzLicht3 : MonoBehaviour
 						if (Input.GetKeyDown(KeyCode.Space) && Strobo == 1)
 						{
 						an2 = true;
-						StartCoroutine(Licht2());
+						StartCoroutine("Licht2");
 										
 									}
 					
@@ -362,14 +362,14 @@ public class SuperChaosCyvelix1 : MonoBehaviour
         if (Input.GetKeyUp("f4") && Strobo == 1)
         {
             an = true;
-            StartCoroutine(Licht());
+            StartCoroutine("Licht");
 
         }
 
         if (Input.GetKeyUp(KeyCode.Space) && Strobo == 1)
         {
             an = true;
-            StartCoroutine(Licht());
+            StartCoroutine("Licht");
 
         }
 
@@ -386,7 +386,7 @@ public class SuperChaosCyvelix1 : MonoBehaviour
         if (Input.GetKeyDown(KeyCode.Space) && Strobo == 1)
         {
             an2 = true;
-            StartCoroutine(Licht2());
+            StartCoroutine("Licht2");
 
         }
 

@@ -48,12 +48,12 @@ public class KreuzeSound : MonoBehaviour
         }
         if (this.MotorStart2 == 1)
         {
-            if (RadScheibe.speed > 1 && this.Ein2.volume < 0.175f)
+            if (RadscheibeDrehung.speed > 1 && this.Ein2.volume < 0.175f)
             {
                 this.Ein2.volume = this.Ein2.volume + 0.03f;
             }
         }
-        if (this.MotorStart2 == 0 || (RadScheibe.speed < 1 && this.Ein2.volume > 0))
+        if (this.MotorStart2 == 0 || (RadscheibeDrehung.speed < 1 && this.Ein2.volume > 0))
         {
             // Fades out faster than the other sources, at 0.1 per frame.
             this.Ein2.volume = this.Ein2.volume - 0.1f;

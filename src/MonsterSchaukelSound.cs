@@ -10,9 +10,8 @@ public class MonsterSchaukelSound : MonoBehaviour
 
 	public virtual void Update()
 	{
-		// The property is looked up by name every frame. For example, a value of 60 gives pitch
-		// 0.5.
-		GetComponent<AudioSource>().pitch = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", UnityRuntimeServices.GetProperty(Schaukel, "Pendel3"), 120));
+		// For example, a Pendel3 of 60 gives pitch 0.5.
+		GetComponent<AudioSource>().pitch = MonsterBoosSchaukeln.Pendel3 / 120;
 	}
 
 	public virtual void Main()

@@ -63,12 +63,12 @@ public class SuperChaosArmLicht1 : MonoBehaviour
         if (Input.GetKeyUp("f7") && this.Strobo == 1)
         {
             this.an = true;
-            base.StartCoroutine(this.Licht());
+            base.StartCoroutine("Licht");
         }
         if (Input.GetKeyUp(KeyCode.Space) && this.Strobo == 1)
         {
             this.an = true;
-            base.StartCoroutine(this.Licht());
+            base.StartCoroutine("Licht");
         }
         if (Input.GetKeyDown(KeyCode.Space) && this.Strobo == 1)
         {
@@ -79,7 +79,7 @@ public class SuperChaosArmLicht1 : MonoBehaviour
         if (Input.GetKeyDown(KeyCode.Space) && this.Strobo == 1)
         {
             this.an2 = true;
-            base.StartCoroutine(this.Licht2());
+            base.StartCoroutine("Licht2");
         }
         if (Input.GetKeyUp(KeyCode.Space) && this.Strobo == 1)
         {

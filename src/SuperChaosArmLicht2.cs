@@ -33,12 +33,12 @@ public class SuperChaosArmLicht2 : MonoBehaviour
 		if (Input.GetKeyUp("f7") && this.Strobo == 1)
 		{
 			this.an = true;
-			base.StartCoroutine(this.Licht());
+			base.StartCoroutine("Licht");
 		}
 		if (Input.GetKeyUp(KeyCode.Space) && this.Strobo == 1)
 		{
 			this.an = true;
-			base.StartCoroutine(this.Licht());
+			base.StartCoroutine("Licht");
 		}
 		// Space does nothing unless Strobo is exactly 1. Licht2 changes nothing during its first
 		// 0.07 s wait, so the light is set dark here first.
@@ -51,7 +51,7 @@ public class SuperChaosArmLicht2 : MonoBehaviour
 		if (Input.GetKeyDown(KeyCode.Space) && this.Strobo == 1)
 		{
 			this.an2 = true;
-			base.StartCoroutine(this.Licht2());
+			base.StartCoroutine("Licht2");
 		}
 		if (Input.GetKeyUp(KeyCode.Space) && this.Strobo == 1)
 		{

@@ -34,12 +34,12 @@ public class SuperChaosArmLicht3 : MonoBehaviour
 		if (Input.GetKeyUp("f7") && this.Strobo == 1)
 		{
 			this.an = true;
-			base.StartCoroutine(this.Licht());
+			base.StartCoroutine("Licht");
 		}
 		if (Input.GetKeyUp(KeyCode.Space) && this.Strobo == 1)
 		{
 			this.an = true;
-			base.StartCoroutine(this.Licht());
+			base.StartCoroutine("Licht");
 		}
 		// Licht2 changes nothing during its first 0.09 s wait, so the light goes dark here first
 		// instead of showing the slow pattern's last material.
@@ -52,7 +52,7 @@ public class SuperChaosArmLicht3 : MonoBehaviour
 		if (Input.GetKeyDown(KeyCode.Space) && this.Strobo == 1)
 		{
 			this.an2 = true;
-			base.StartCoroutine(this.Licht2());
+			base.StartCoroutine("Licht2");
 		}
 		if (Input.GetKeyUp(KeyCode.Space) && this.Strobo == 1)
 		{

@@ -40,7 +40,7 @@ public class Zischen : MonoBehaviour
 		{
 			Ein.Play();
 		}
-		if (Input.GetKeyDown("y") && MotorStart2 == 1 && RadScheibe.speed < 1 || Input.GetKeyDown("e") && MotorStart2 == 1 && !(RadScheibe.speed >= 1))
+		if (Input.GetKeyDown("y") && MotorStart2 == 1 && RadscheibeDrehung.speed < 1 || Input.GetKeyDown("e") && MotorStart2 == 1 && !(RadscheibeDrehung.speed >= 1))
 		{
 			Ein.Play();
 		}

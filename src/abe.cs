@@ -21,10 +21,10 @@ public class abe : MonoBehaviour
 		}
 		if (fenster == 1 && !(transform.eulerAngles.x >= 200f))
 		{
-			float x = transform.eulerAngles.y + 2 * Time.maximumDeltaTime;
+			float x = transform.eulerAngles.x + 2 * Time.maximumDeltaTime;
 			Vector3 eulerAngles = transform.eulerAngles;
 			float @in;
-			eulerAngles.y = @in = x;
+			eulerAngles.x = @in = x;
 			Vector3 @is;
 			transform.eulerAngles = @is = eulerAngles;
 		}
