@@ -12,7 +12,10 @@ public abstract class CommanderLampScene : Scene
     {
         T lamp = Make<T>(typeof(T).Name, typeof(Renderer));
         foreach (var field in typeof(T).GetFields().Where(f => f.FieldType == typeof(Material)))
-            field.SetValue(lamp, Mat(field.Name == "LightOff" ? "Off" : field.Name.StartsWith("LightOn") ? "On" : field.Name));
+        {
+            string name = field.Name == "LightOff" ? "Off" : field.Name.StartsWith("LightOn") ? "On" : field.Name;
+            field.SetValue(lamp, Mat(name));
+        }
         return lamp;
     }
 
@@ -87,7 +90,8 @@ public class CommanderCentreLightTests : CommanderLampScene
         var knob = Make<CommanderFahrpultKnopf2>("knob");
         MonoBehaviour[] lamps =
         {
-            Lamp<CommanderMitteLicht1>(), Lamp<CommanderMitteLicht2>(), Lamp<CommanderMitteLicht3>(), Lamp<CommanderMitteLicht4>(),
+            Lamp<CommanderMitteLicht1>(), Lamp<CommanderMitteLicht2>(), Lamp<CommanderMitteLicht3>(),
+            Lamp<CommanderMitteLicht4>(),
         };
 
         Host.Tap("f6");
