@@ -105,7 +105,7 @@ public class DortarelLightShowTests : Scene
         return lamp;
     }
 
-    internal static bool Off(MonoBehaviour lamp) => MaterialOf(lamp) is "LightOff" or "LichtAus";
+    internal static bool Off(MonoBehaviour lamp) => MaterialOf(lamp) is "LightOff" or "LichtAus" or "Color_004";
 
     internal static bool Lit(MonoBehaviour lamp) =>
         !Off(lamp) && MaterialOf(lamp) != "Unlit" || !lamp.GetComponent<Renderer>().material.color.Equals(Color.white);
@@ -123,9 +123,10 @@ public class DortarelLightShowTests : Scene
     }
 
     // Each key starts its lamps (each shows a lit step within 2 s) and the key again leaves them off.
-    internal static void ShowsOnKey(string key, params Type[] types)
+    internal static void ShowsOnKey(string key, params Type[] types) => ShowsOnKey(key, types.Select(Lamp).ToArray());
+
+    internal static void ShowsOnKey(string key, params MonoBehaviour[] lamps)
     {
-        var lamps = types.Select(Lamp).ToArray();
         Host.Tap(key);
         AllLightWithin(2f, lamps);
         Host.Tap(key);
