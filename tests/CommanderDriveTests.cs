@@ -5,10 +5,10 @@ using Xunit;
 // all-stop button (D), since both keep their state in statics that every drive reads.
 public abstract class CommanderDriveDesk : Scene
 {
-    protected static void Desk()
+    protected static GameObject Desk()
     {
-        Make<CommanderFahrpultKnopf6>("main switch");
         Make<CommanderFahrpultKnopfAllesStop1>("all-stop button");
+        return Make<CommanderFahrpultKnopf6>("main switch").gameObject;
     }
 
     protected static GameObject Hinge(string name) => new GameObject(name).AddComponent<HingeJoint>().gameObject;
@@ -64,14 +64,16 @@ public class CommanderPlatterDriveTests : CommanderDriveDesk
     }
 
     [Fact]
-    public void E_holds_a_crawl_of_3_and_Y_again_presses_stop()
+    public void A_lowers_the_target_E_holds_a_crawl_of_3_and_Y_again_presses_stop()
     {
         Desk();
         var platter = Platter(Hinge("gondola"));
         Start("y");
         Host.Hold("q", 2);
+        Host.Hold("a", 1);
+        Assert.InRange(platter.futspeed, 14, 16);
         Host.Press("e");
-        Host.Run(2);
+        Host.Run(3);
         Assert.Equal(3, PlatteCommander.speedsave);
         Assert.InRange(PlatteCommander.speed, 2.9f, 3.1f);
         Host.Release("e");
@@ -82,9 +84,9 @@ public class CommanderPlatterDriveTests : CommanderDriveDesk
     }
 
     [Fact]
-    public void Held_gondolas_keep_the_platter_at_3_and_the_main_switch_cuts_power()
+    public void Held_gondolas_keep_the_platter_at_3_and_a_click_on_the_main_switch_cuts_power()
     {
-        Desk();
+        var mainSwitch = Desk();
         var gondola = Hinge("gondola");
         var platter = Platter(gondola);
         Start("y");
@@ -93,7 +95,8 @@ public class CommanderPlatterDriveTests : CommanderDriveDesk
         Host.Frame();
         Assert.Equal(3, PlatteCommander.speed);
 
-        Host.Tap("left ctrl");
+        Host.Click(mainSwitch);
+        Host.Frame();
         Assert.False(platter.motorpower);
         Host.Run(3);
         Assert.Equal(0, platter.futspeed);
@@ -114,7 +117,7 @@ public class CommanderCrossDriveTests : CommanderDriveDesk
     }
 
     [Fact]
-    public void Ctrl_X_and_W_run_the_cross_up_and_D_brings_it_down()
+    public void Ctrl_X_and_W_run_the_cross_up_S_and_E_hold_it_back_and_D_brings_it_down()
     {
         Desk();
         var cross = Cross(Hinge("gondola"));
@@ -124,6 +127,13 @@ public class CommanderCrossDriveTests : CommanderDriveDesk
         Assert.InRange(KreuzCommander.speed, 5.5f, 8);
         Assert.InRange(cross.futspeed, 47, 49);
         Assert.Equal(-KreuzCommander.speed, Target(cross), 0.15f);
+        Host.Press("e");
+        Host.Run(1);
+        Assert.Equal(3, KreuzCommander.speedsave);
+        Assert.InRange(KreuzCommander.speed, 2.8f, 3.2f);
+        Host.Release("e");
+        Host.Hold("s", 0.5f);
+        Assert.InRange(cross.futspeed, 25, 26);
 
         Host.Press("d");
         Host.Frame();

@@ -74,6 +74,9 @@ public class CommanderSpotlightTests : CommanderLightSwitchDesk
         Host.Run(0.5f);
         Assert.Equal(Color.yellow, Colour(colours));
         Assert.Equal(new[] { "LightOff", "LightOn", "LightOff", "LightOff" }, ColourLenses);
+        Host.Run(0.8f);
+        Assert.Equal(Color.red, Colour(colours));
+        Assert.Equal(new[] { "LightOff", "LightOff", "LightOff", "LightOn" }, ColourLenses);
 
         Host.Tap("f11");
         Assert.Equal((0f, 0f, 7f), (Intensity(colours), Intensity(white), Intensity(red)));
