@@ -31,7 +31,8 @@ public abstract class CommanderDriveDesk : Scene
         return platter;
     }
 
-    // Main switch on, then the drive's start key held a few frames (its button then stays down).
+    // Main switch on, then the start key held a few frames: the drive's own key branch switches on and
+    // straight off in the key's frame, and the start button, down while the key is held, switches it on.
     protected static void Start(string key)
     {
         Host.Frame();
