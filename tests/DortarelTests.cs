@@ -67,12 +67,12 @@ public class DortarelBoothTests : Scene
         Host.Frame();
         Assert.Equal(0f, lamp.GetComponent<Light>().intensity);
         Host.Click(toggle.gameObject);
-        Host.Run(0.1f);
+        Host.Run(0.05f);
         Assert.Equal(0f, lamp.GetComponent<Light>().intensity);
         Host.Run(1f);
         Assert.Equal(4f, lamp.GetComponent<Light>().intensity);
         Host.Click(toggle.gameObject);
-        Host.Run(0.1f);
+        Host.Run(0.05f);
         Assert.Equal(4f, lamp.GetComponent<Light>().intensity);
         Host.Run(1f);
         Assert.Equal(0f, lamp.GetComponent<Light>().intensity);

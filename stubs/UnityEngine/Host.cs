@@ -78,12 +78,13 @@ namespace UnityEngine
             Input.up.Clear();
         }
 
-        // OnMouseDown, then OnMouseUp, on the behaviours of the clicked object.
+        // OnMouseDown on the behaviours of the clicked object, a frame with the button held, then OnMouseUp.
         public static void Click(GameObject target)
         {
             var behaviours = target.components.OfType<MonoBehaviour>().ToList();
             foreach (MonoBehaviour behaviour in behaviours)
                 Call(behaviour, "OnMouseDown");
+            Frame();
             foreach (MonoBehaviour behaviour in behaviours)
                 Call(behaviour, "OnMouseUp");
         }
