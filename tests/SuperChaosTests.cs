@@ -165,8 +165,7 @@ public class SuperChaosLightShowTests : Scene
 
         Host.Release("space");
         TapKeys();
-        // SuperChaosCyvelix1 stops its patterns on F4 but leaves its last material.
-        Assert.All(LampTrace.Of(60, lamps).Where((trace, i) => i != 3), t => Assert.DoesNotContain('X', t));
+        Assert.All(LampTrace.Of(60, lamps), t => Assert.DoesNotContain('X', t));
     }
 }
 
