@@ -47,7 +47,7 @@ namespace UnityEngine
 
         public static float deltaTime { get; internal set; }
 
-        public static float maximumDeltaTime { get; set; } = 1 / 3f;
+        public static float maximumDeltaTime { get; } = 1 / 3f;
 
         public static float time => (float)now;
     }
