@@ -235,5 +235,10 @@ public class CommanderTicketBoothLampTests : CommanderLampScene
 
         ClickOn(knob);
         Expect(lamps, 1 / 60f, (0.05f, "111110001"));
+        // Off a second time, lamps 2, 3 and 5 show Kasse's own colour: they painted only their copies.
+        KeyOff("f4", lamps);
+        Material[] kasse = { ((KasseCommander2)lamps[1]).Kasse, ((KasseCommander3)lamps[2]).Kasse, ((KasseCommander5)lamps[3]).Kasse };
+        Assert.All(kasse, material => Assert.Equal((Color.white, (Shader)null), (material.color, material.shader)));
+        Assert.Equal((Color.white, Color.white, Color.white), (ColourOf(1), ColourOf(2), ColourOf(3)));
     }
 }

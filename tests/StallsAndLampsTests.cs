@@ -101,6 +101,7 @@ public class StallTests : LampScene
     [Fact]
     public void M_runs_the_stall_lamps_and_colour_leds_on_m()
     {
+        MonoBehaviour[] leds = { Lamp<Bude39LEDRGB>(), Lamp<Bude49LED2>(), Lamp<Bude49LED3>(), Lamp<Bude49LED4>() };
         Show("m", OneFrame,
             (Lamp<Bude33Licht1>(), "LightOn/LightOff/LightOn/LightOff"),
             (Lamp<Bude33Licht2>(), "LightOff/LightOn/LightOff/LightOff"),
@@ -111,10 +112,21 @@ public class StallTests : LampScene
             (Lamp<Bude40Licht8>(), "LightOff/LightOff/LightOn/LightOff"),
             (Lamp<Bude51Licht1>(), "LightOn/LightOff/LightOn/LightOff"),
             (Lamp<Bude51Licht2>(), "LightOff/LightOn/LightOff/LightOff"),
-            (Lamp<Bude39LEDRGB>(), "Bulb(1,0,0)/Bulb(1,0.4,0)/Bulb(1,0.8,0)/LightOff"),
-            (Lamp<Bude49LED2>(), "Bulb(1,0,0)/Bulb(1,0.2,0)/Bulb(1,0.4,0)/LightOff"),
-            (Lamp<Bude49LED3>(), "Bulb(1,0,0)/Bulb(1,0,0)/Bulb(1,0.2,0)/LightOff"),
-            (Lamp<Bude49LED4>(), "Bulb(1,0,0)/Bulb(1,0,0)/Bulb(1,0,0)/LightOff"));
+            (leds[0], "Bulb(1,0,0)/Bulb(1,0.4,0)/Bulb(1,0.8,0)/LightOff"),
+            (leds[1], "Bulb(1,0,0)/Bulb(1,0.2,0)/Bulb(1,0.4,0)/LightOff"),
+            (leds[2], "Bulb(1,0,0)/Bulb(1,0,0)/Bulb(1,0.2,0)/LightOff"),
+            (leds[3], "Bulb(1,0,0)/Bulb(1,0,0)/Bulb(1,0,0)/LightOff"));
+        // A second show paints the LEDs' own copies of LightOff; off again, they show LightOff unpainted.
+        Host.Tap("m");
+        Host.Run(0.5f);
+        Host.Tap("m");
+        Host.Run(0.2f);
+        Assert.Equal(new[] { "LightOff", "LightOff", "LightOff", "LightOff" }, leds.Select(Look));
+        Assert.All(leds, led =>
+        {
+            var off = (Material)led.GetType().GetField("LightOff").GetValue(led);
+            Assert.Equal((Color.white, (Shader)null), (off.color, off.shader));
+        });
     }
 
     [Fact]

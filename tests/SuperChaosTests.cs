@@ -179,7 +179,9 @@ public class SuperChaosSpotlightTests : Scene
         Light spot2 = Make<SuperChaosStrahler2>("SuperChaosStrahler2", typeof(Light)).GetComponent<Light>();
         Light spot3 = Make<SuperChaosStrahler3>("SuperChaosStrahler3", typeof(Light)).GetComponent<Light>();
         var neu = Make<SuperChaosStrahlerNeu2>("SuperChaosStrahlerNeu2", typeof(MeshRenderer));
-        Material tint = neu.GetComponent<Renderer>().material = Mat("StrahlerNeu2");
+        neu.GetComponent<Renderer>().material = Mat("StrahlerNeu2");
+        // The renderer's own copy, which the lamp tints.
+        Material tint = neu.GetComponent<Renderer>().material;
         neu.PointLight = spot3;
         neu.PointLight2 = spot2;
         neu.PointLight3 = spot;

@@ -7,7 +7,21 @@ namespace UnityEngine
 {
     public class Renderer : Component
     {
-        public Material material { get; set; }
+        private Material assigned;
+        private Material own;
+
+        // As in the engine, the first read after an assignment gives the renderer its own copy of the
+        // assigned material, which it keeps until the next assignment.
+        public Material material
+        {
+            get => own ??= assigned == null ? null
+                : new Material { name = assigned.name, color = assigned.color, shader = assigned.shader, exposure = assigned.exposure };
+            set
+            {
+                assigned = value;
+                own = null;
+            }
+        }
 
         public bool enabled { get; set; } = true;
     }
