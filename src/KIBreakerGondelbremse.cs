@@ -21,7 +21,7 @@ public class KIBreakerGondelbremse : MonoBehaviour
 			else
 				Automatik1 = 0;
 		if(Automatik1 == 1)
-			if(!((Kreuze.GetComponent<HingeJoint>().motor.targetVelocity <= -3)))
+			if(!((Kreuze.GetComponent<HingeJoint>().motor.targetVelocity >= 3)))
 				if(!((GetComponent<HingeJoint>().motor.force >= 50)))
 				{
 					float newForce;
@@ -32,9 +32,9 @@ public class KIBreakerGondelbremse : MonoBehaviour
 					motor.force = newForce;
 					GetComponent<HingeJoint>().motor = motor;
 				}
-		// Releases when automatic mode is off or the Kreuze target is below -3. At exactly -3, the
+		// Releases when automatic mode is off or the Kreuze target is above 3. At exactly 3, the
 		// force is left unchanged.
-		if((Automatik1 == 0) || !(Kreuze.GetComponent<HingeJoint>().motor.targetVelocity >= -3))
+		if((Automatik1 == 0) || !(Kreuze.GetComponent<HingeJoint>().motor.targetVelocity <= 3))
 		{
 			int newForce;
 			JointMotor motor;

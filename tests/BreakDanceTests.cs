@@ -236,10 +236,14 @@ public class KIBreakerAutomaticTests : Scene
         Assert.Equal(18f, AntriebPlatte.speed, 0);
         Assert.Equal(AntriebPlatte.speed / 60, sound.GetComponent<AudioSource>().pitch, 5);
         Assert.Equal(152f, bar.transform.localEulerAngles.z);
+        // The gondola brake builds by 0.005 a frame while the crosses stand...
+        Assert.Equal(18f, brake.GetComponent<HingeJoint>().motor.force, 0);
         Host.Run(0.2f);
         Assert.Equal(75f, cross.futspeed);
         Host.Run(10f);
         Assert.Equal(156f, cross.futspeed);
+        // ...and lets go once they turn faster than 3.
+        Assert.Equal(0f, brake.GetComponent<HingeJoint>().motor.force);
         Assert.Equal(70f, platter.futspeed);
         Assert.Equal(AntriebKreuze.speed, cross.GetComponent<HingeJoint>().motor.targetVelocity, 0);
 
