@@ -28,9 +28,8 @@ public class EVVIVANOstrahlerstrobo : MonoBehaviour
                 Licht = 1;
             else
                 Licht = 0;
-        // This holds on every frame, so a new Farbwechsel loop is started each frame above speed
-        // 65.
-        if (Licht == 1 && Speed > 65)
+        // Above speed 65, starts the Farbwechsel loop unless it is already running.
+        if (Licht == 1 && Speed > 65 && an == false)
         {
             an = true;
             StartCoroutine(Farbwechsel());

@@ -47,6 +47,15 @@ public class EvvivanoShowTests : Scene
         Drive(70);
         Host.Run(0.5f);
         Assert.Equal(new[] { 0, 0, 0, 2f }, Intensities());
+        // The strobe flashes white and black, 0.05 s (three frames) each.
+        Light strobe = spots[3].GetComponent<Light>();
+        string flashes = "";
+        for (int frame = 0; frame < 12; frame++)
+        {
+            Host.Frame();
+            flashes += strobe.color.Equals(Color.white) ? 'W' : strobe.color.Equals(Color.black) ? 'B' : '?';
+        }
+        Assert.Equal("WWWBBBWWWBBB", flashes);
         Assert.Equal("LightOff", MaterialOf(wall));
         Drive(0);
         AllLightWithin(1f, wall);
