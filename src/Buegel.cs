@@ -53,7 +53,7 @@ public class Buegel : MonoBehaviour
 			Vector3 @and;
 			transform.eulerAngles = @and = rotation2;
 		}
-		if (!(transform.eulerAngles.x >= 200f))
+		if (!(transform.eulerAngles.x <= 200f))
 		{
 			int @as = 200;
 			Vector3 rotation3 = transform.eulerAngles;

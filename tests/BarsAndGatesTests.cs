@@ -124,12 +124,16 @@ public class PodiumTests : Scene
 public class BarsGatesAndFlapsTests : Scene
 {
     [Fact]
-    public void A_click_opens_the_lap_bar_to_200_at_once_and_keypad_0_closes_it_back_past_82_5()
+    public void A_click_swings_the_lap_bar_open_to_200_and_keypad_0_closes_it_back_past_82_5()
     {
         var bar = Make<Buegel>("lap bar");
         bar.transform.eulerAngles = new Vector3(82.5f, 0, 0);
         Host.Click(bar.gameObject);
+        float opening = bar.transform.eulerAngles.x;
         Host.Frame();
+        Assert.InRange(opening, 83f, 84f);
+        Assert.Equal(opening + 4 / 3f, bar.transform.eulerAngles.x, 3);
+        Host.Run(2);
         Assert.Equal(200, bar.transform.eulerAngles.x);
         Host.Tap("Keypad0");
         Host.Run(2);
