@@ -15,21 +15,19 @@ public class CommanderArmGondelBremse : MonoBehaviour
             Bremse = 1;
         }
 
-        // Runs after the set check, so a "c" press in the frame that set Bremse to 1 clears it
-        // again in the same frame.
-        if (CommanderFahrpultKnopf7.fenster == 0 && Bremse == 1 || Input.GetKeyDown("c") && Bremse == 1)
+        // Only runs when the set check above did not set Bremse in this frame.
+        else if (CommanderFahrpultKnopf7.fenster == 0 && Bremse == 1 || Input.GetKeyDown("c") && Bremse == 1)
         {
             Bremse = 0;
         }
         GetComponent<HingeJoint>().useSpring = false;
-        // Key and button both toggle MotorStart; a held button re-sets the flag each frame after a
-        // key press cleared it.
+        // Key and button both toggle MotorStart.
         if (CommanderFahrpultKnopf6.fenster == 1 && MotorStart == 0 || Input.GetKeyDown("left ctrl") && MotorStart == 0)
         {
             MotorStart = 1;
         }
 
-        if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1)
+        else if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1)
         {
             MotorStart = 0;
         }
