@@ -12,8 +12,7 @@ public class CommanderBügelKontrolle : MonoBehaviour
         {
             MotorStart = 1;
         }
-
-        if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1)
+        else if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1)
         {
             MotorStart = 0;
         }
