@@ -16,8 +16,8 @@ public class CommanderGondelbremseGondel : MonoBehaviour
             Bremse = 1;
         }
 
-        // A "c" press in the frame that set the brake clears it again.
-        if (CommanderFahrpultKnopf7.fenster == 0 && Bremse == 1 || Input.GetKeyDown("c") && Bremse == 1)
+        // A "c" press while the brake is set clears it again.
+        else if (CommanderFahrpultKnopf7.fenster == 0 && Bremse == 1 || Input.GetKeyDown("c") && Bremse == 1)
         {
             Bremse = 0;
         }
@@ -27,7 +27,7 @@ public class CommanderGondelbremseGondel : MonoBehaviour
             MotorStart = 1;
         }
 
-        if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1)
+        else if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1)
         {
             MotorStart = 0;
         }
