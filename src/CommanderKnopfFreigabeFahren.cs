@@ -12,10 +12,9 @@ public class CommanderKnopfFreigabeFahren : MonoBehaviour
     public GameObject Gondel;
     public int MotorStart;
     public virtual void Update() {
-        // MotorStart tracks the left-Ctrl switch. A Ctrl press in the same frame can flip it once
-        // more.
+        // MotorStart tracks the left-Ctrl switch. A Ctrl press flips it only once per frame.
         if (CommanderFahrpultKnopf6.fenster == 1 && MotorStart == 0 || UnityEngine.Input.GetKeyDown("left ctrl") && MotorStart == 0) MotorStart = 1;
-        if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || UnityEngine.Input.GetKeyDown("left ctrl") && MotorStart == 1) MotorStart = 0;
+        else if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || UnityEngine.Input.GetKeyDown("left ctrl") && MotorStart == 1) MotorStart = 0;
         if (MotorStart == 1) if (!(this.Gondel.GetComponent<HingeJoint>().motor.force >= 0.1f)) this.GetComponent<Renderer>().material = On1;
         // The early returns keep On1 when MotorStart is 1 and the force is at or below 0.1. Every
         // other case falls through to Off.
