@@ -35,6 +35,7 @@ public class CommanderRuckwandStern4 : MonoBehaviour
     public virtual IEnumerator boolAN()
     {
         yield return new WaitForSeconds(1E-06f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }
