@@ -17,6 +17,7 @@ public class CommanderSchrift2 : MonoBehaviour
     /// each pass, never between steps.
     /// </summary>
     public bool an;
+    private Coroutine licht;
 
 
     void Update()
@@ -47,7 +48,9 @@ public class CommanderSchrift2 : MonoBehaviour
         an = true;
         // Licht runs as its own coroutine on this component, which is what lets StopAllCoroutines
         // in boolAUS halt it in the middle of a pass.
-        StartCoroutine(Licht());
+        if (licht != null)
+            StopCoroutine(licht);
+        licht = StartCoroutine(Licht());
     }
 
     /// <summary>
@@ -550,7 +553,7 @@ public class CommanderSchrift2 : MonoBehaviour
 
     /// <summary>
     /// Only clears the flag. The material stays as it is, and a running Licht goes on until its
-    /// current pass ends.
+    /// current pass ends or the pattern is started again.
     /// </summary>
     public void Main()
     {

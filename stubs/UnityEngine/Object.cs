@@ -118,6 +118,8 @@ namespace UnityEngine
                 c.done = true;
         }
 
+        public void StopCoroutine(Coroutine routine) => routine.done = true;
+
         public void StopAllCoroutines()
         {
             foreach (Coroutine c in Host.coroutines.Where(c => c.owner == this))
