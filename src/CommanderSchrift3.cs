@@ -16,7 +16,7 @@ public class CommanderSchrift3 : MonoBehaviour {
     public GameObject Lichtschalter;
 
     /// <summary>
-    /// Set true when boolAN resumes and false by boolAUS. Being public, it is also serialized. If
+    /// Set true when boolAN starts and false by boolAUS. Being public, it is also serialized. If
     /// it is true when play begins, the first F3 press stops instead of starts, and fenster 0 runs
     /// boolAUS on the first Update.
     /// </summary>
@@ -27,8 +27,8 @@ public class CommanderSchrift3 : MonoBehaviour {
     }
 
     /// <summary>
-    /// Runs every frame. Both tests see the same an because the coroutines write it only after they
-    /// yield.
+    /// Runs every frame. The second test is skipped whenever the first starts boolAN, so one frame
+    /// never both starts and stops the lamp.
     /// </summary>
     public virtual void Update()
     {
@@ -36,13 +36,13 @@ public class CommanderSchrift3 : MonoBehaviour {
         // pressed and the lamp is off). GetKeyDown is true only in the frame the key goes down, so
         // one press toggles at most once. The flag, by contrast, is tested every frame.
         if (CommanderFahrpultKnopf4.fenster == 1 && !an || Input.GetKeyDown("f3") && !an) StartCoroutine(boolAN());
-        if (CommanderFahrpultKnopf4.fenster == 0 && an || Input.GetKeyDown("f3") && an) StartCoroutine(boolAUS());
+        else if (CommanderFahrpultKnopf4.fenster == 0 && an || Input.GetKeyDown("f3") && an) StartCoroutine(boolAUS());
     }
 
     public virtual IEnumerator boolAN()
     {
-        yield return new WaitForSeconds(0.0f);
         an = true;
+        yield return new WaitForSeconds(0.0f);
         StartCoroutine(Licht());
     }
 
@@ -57,7 +57,7 @@ public class CommanderSchrift3 : MonoBehaviour {
         // Stops every coroutine this behaviour started, Licht included, even partway through a
         // wait. Licht only rechecks an at the top of its loop, about every 23.7 s. Without this
         // stop, the pattern would run to the end of its current pass after an is cleared. It also
-        // ends any boolAN still waiting, so none can set an back to true after this point.
+        // ends any boolAN still waiting, so none can start Licht after this point.
         StopAllCoroutines();
     }
 
