@@ -33,7 +33,7 @@ public class CommanderSchrift8 : MonoBehaviour
     }
 
     /// <summary>
-    /// Sets an after a frame's delay, then starts Licht. Licht runs as a coroutine of this
+    /// Sets an after a frame's delay, then starts Licht, unless an is already set by then. Licht runs as a coroutine of this
     /// component, so StopAllCoroutines in boolAUS ends it too.
     /// </summary>
     public IEnumerator boolAN()
@@ -41,6 +41,7 @@ public class CommanderSchrift8 : MonoBehaviour
         // A zero wait still yields to a later frame, so an is not yet set in the frame where
         // Update started this.
         yield return new WaitForSeconds(0);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }
