@@ -14,7 +14,7 @@ public class CommanderStandsound : MonoBehaviour
 				{
 								if (CommanderFahrpultKnopf6.fenster == 1 && MotorStart == 0 || Input.GetKeyDown ("left ctrl") && MotorStart == 0)
 												MotorStart = 1;
-								if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown ("left ctrl") && MotorStart == 1)
+								else if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown ("left ctrl") && MotorStart == 1)
 												MotorStart = 0;
 				
 								// Rising: volume grows 0.005 per frame up to 0.2, about 40 frames;
