@@ -23,6 +23,8 @@ public class DrehungGondel : MonoBehaviour
 
     public bool an;
 
+    private Coroutine automatikRoutine;
+
     public virtual void Update()
     {
         bool on = true;
@@ -49,9 +51,10 @@ public class DrehungGondel : MonoBehaviour
         if (Automatik1 == 1)
         {
             an = true;
-            // A new coroutine starts every frame while enabled; each of them sets futspeed to 10
+            // One coroutine runs while enabled; it sets futspeed to 10
             // every 5 seconds.
-            StartCoroutine(Automatik());
+            if (automatikRoutine == null)
+                automatikRoutine = StartCoroutine(Automatik());
         }
         if (Automatik1 == 0)
         {
@@ -60,6 +63,7 @@ public class DrehungGondel : MonoBehaviour
             // zero.
             StartCoroutine(Automatik());
             StopAllCoroutines();
+            automatikRoutine = null;
             futspeed = 0;
         }
         // Slow ramp: 0.2 per second up, 0.4 per second down; reaching 10 takes about 50 seconds.
@@ -89,6 +93,13 @@ public class DrehungGondel : MonoBehaviour
     public new virtual void Main()
     {
         an = false;
+    }
+
+    private void OnDisable()
+    {
+        if (automatikRoutine != null)
+            StopCoroutine(automatikRoutine);
+        automatikRoutine = null;
     }
 
     static DrehungGondel()
