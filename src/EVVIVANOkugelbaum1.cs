@@ -11,6 +11,7 @@ public class EVVIVANOkugelbaum1 : MonoBehaviour
 	public bool an;
 	public GameObject Platte;
 	public int Speed;
+	private bool anPending;
 	
 	public virtual void Update()
 	{
@@ -39,7 +40,7 @@ public class EVVIVANOkugelbaum1 : MonoBehaviour
 		}
 		// Negative speeds also count as slow. Exactly 65 passes neither test, so the state is
 		// kept.
-		if (Speed < 65 && Strobo == 1 && !an)
+		if (Speed < 65 && Strobo == 1 && !an && !anPending)
 		{
 			StartCoroutine(boolAN());
 		}
@@ -51,7 +52,9 @@ public class EVVIVANOkugelbaum1 : MonoBehaviour
 
 	public virtual IEnumerator boolAN()
 	{
+		anPending = true;
 		yield return new WaitForSeconds(0.2f);
+		anPending = false;
 		an = true;
 		StartCoroutine(Licht());
 	}
@@ -61,6 +64,7 @@ public class EVVIVANOkugelbaum1 : MonoBehaviour
 		yield return new WaitForSeconds(0.2f);
 		an = false;
 		GetComponent<Renderer>().material = LightOff;
+		anPending = false;
 		StopAllCoroutines();
 	}
 
