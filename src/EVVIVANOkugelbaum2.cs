@@ -11,6 +11,7 @@ public class EVVIVANOkugelbaum2 : MonoBehaviour
 	public bool an;
 	public GameObject Platte;
 	public int Speed;
+	private bool anPending;
 	
 	public virtual void Update()
 	{
@@ -39,8 +40,9 @@ public class EVVIVANOkugelbaum2 : MonoBehaviour
 		}
 		// Negative speeds also count as slow. Exactly 65 passes neither test, so the state is
 		// kept.
-		if (Speed < 65 && Strobo == 1 && !an)
+		if (Speed < 65 && Strobo == 1 && !an && !anPending)
 		{
+			anPending = true;
 			StartCoroutine(boolAN());
 		}
 		if (Speed > 65 && Strobo == 1 && an)
@@ -53,6 +55,7 @@ public class EVVIVANOkugelbaum2 : MonoBehaviour
 	{
 		yield return new WaitForSeconds(0.2f);
 		an = true;
+		anPending = false;
 		StartCoroutine(Licht());
 	}
 	
@@ -61,6 +64,7 @@ public class EVVIVANOkugelbaum2 : MonoBehaviour
 		yield return new WaitForSeconds(0.2f);
 		an = false;
 		GetComponent<Renderer>().material = LightOff;
+		anPending = false;
 		StopAllCoroutines();
 	}
 
