@@ -73,6 +73,9 @@ public class EVVIVANOrw1 : MonoBehaviour {
 	{
 		yield return new WaitForSeconds(0.2f);
 		
+		if (an == true)
+			yield break;
+		
 		an = true;
 		StartCoroutine(Licht());
 	}
