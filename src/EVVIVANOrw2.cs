@@ -72,6 +72,9 @@ public class EVVIVANOrw2 : MonoBehaviour {
 	{
 		yield return new WaitForSeconds(0.2f);
 		
+		if (an == true)
+			yield break;
+		
 		an = true;
 		StartCoroutine(Licht());
 	}
