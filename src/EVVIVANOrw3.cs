@@ -23,6 +23,8 @@ public class EVVIVANOrw3 : MonoBehaviour
 
     public int Speed;
 
+    private bool anPending;
+
     public virtual void Update()
     {
         // Motor target velocity truncated to int, so 64.9 reads as 64 and counts as below 65.
@@ -41,8 +43,11 @@ public class EVVIVANOrw3 : MonoBehaviour
         if (Input.GetKeyUp("m") && an)
             StartCoroutine(boolAUS());
         // A speed of exactly 65 matches neither check, so the lamp keeps whatever state it had.
-        if (Speed < 65 && Strobo == 1 && !an)
+        if (Speed < 65 && Strobo == 1 && !an && !anPending)
+        {
+            anPending = true;
             StartCoroutine(boolAN());
+        }
         if (Speed > 65 && Strobo == 1 && an)
             StartCoroutine(boolAUS());
     }
@@ -53,6 +58,7 @@ public class EVVIVANOrw3 : MonoBehaviour
     public virtual IEnumerator boolAN()
     {
         yield return new WaitForSeconds(0.2f);
+        anPending = false;
         an = true;
         StartCoroutine(Licht());
     }
@@ -66,6 +72,7 @@ public class EVVIVANOrw3 : MonoBehaviour
         yield return new WaitForSeconds(0.2f);
         an = false;
         GetComponent<Renderer>().material = LightOff;
+        anPending = false;
         StopAllCoroutines();
     }
 
