@@ -20,11 +20,12 @@ public class KasseVorneLichtschalterSound : MonoBehaviour
 	public void  Update () 
 	{
 		// The sound plays only while the switch angle is between its rest and end positions.
-		// Play() is called every frame in that range.
+		// Play() is called in that range only when the source is not already playing.
 		if(fenster == 1)
 		if(Lichtschalter.transform.eulerAngles.z > 92.1f)
 		if(Lichtschalter.transform.eulerAngles.z < 105.6f)
 		{
+			if(!Audio.isPlaying)
 			Audio.Play();
 			Audio.volume = 0.5f;
 		}
@@ -33,6 +34,7 @@ public class KasseVorneLichtschalterSound : MonoBehaviour
 		if(Lichtschalter.transform.eulerAngles.z > 92.1f)
 		if(Lichtschalter.transform.eulerAngles.z < 105.6f)
 		{
+			if(!Audio2.isPlaying)
 			Audio2.Play();
 			Audio2.volume = 0.5f;
 		}
