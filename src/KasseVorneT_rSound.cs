@@ -19,9 +19,10 @@ public class KasseVorneTürSound : MonoBehaviour
 	
 	public void  Update () 
 	{
-		// Audio restarts every frame while fenster is 0.
+		// Audio plays while fenster is 0.
 		if(fenster == 0)
 		{
+			if(!Audio.isPlaying)
 			Audio.Play();
 			Audio.volume = 1f;
 		}
