@@ -44,7 +44,7 @@ public class KreuzCommander : MonoBehaviour
 			MotorStart = 1;
 		}
 		
-		if(CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1)
+		else if(CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1)
 		{
 			MotorStart = 0;
 		}
@@ -70,9 +70,9 @@ public class KreuzCommander : MonoBehaviour
 		
 		if (MotorStart == 0) {GetComponent<Rigidbody>().useGravity = false;}
 		
-		// X matches both the start and stop blocks, so a press sets motorpower and then
-		// immediately clears it again.
-		if(Input.GetKeyDown("x") && MotorStart == 1 || CommanderMotor2Start.fenster == 1 && MotorStart == 1) 
+		// X starts the motor when it is off and stops it when it is on.
+		bool wasPowered = motorpower;
+		if(Input.GetKeyDown("x") && MotorStart == 1 && wasPowered == false || CommanderMotor2Start.fenster == 1 && MotorStart == 1) 
 		{
 			block = true;
 			if(motorpower == false)
@@ -82,7 +82,7 @@ public class KreuzCommander : MonoBehaviour
 			}
 		}
 			
-		if(Input.GetKeyDown("x") && MotorStart == 1 || CommanderMotor2Stop.fenster == 1 && MotorStart == 1 || CommanderFahrpultKnopfAllesStop1.fenster == 1 && MotorStart == 1) 
+		if(Input.GetKeyDown("x") && MotorStart == 1 && wasPowered == true || CommanderMotor2Stop.fenster == 1 && MotorStart == 1 || CommanderFahrpultKnopfAllesStop1.fenster == 1 && MotorStart == 1) 
 		{
 			block = false;
 			if(motorpower == true)

@@ -159,6 +159,17 @@ public class CommanderCrossDriveTests : CommanderDriveDesk
         Host.Hold("x", 0.1f);
         Assert.False(cross.motorpower);
     }
+
+    [Fact]
+    public void A_tap_of_X_starts_the_cross()
+    {
+        Desk();
+        var cross = Cross(Hinge("gondola"));
+        Host.Frame();
+        Host.Tap("left ctrl");
+        Host.Tap("x");
+        Assert.True(cross.motorpower);
+    }
 }
 
 // J09: gondola brakes (C), lap bars (V unlocks, G/B or a click move them) and the door.
