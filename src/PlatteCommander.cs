@@ -92,13 +92,12 @@ public class PlatteCommander : MonoBehaviour
 		jointMotor.targetVelocity = velocity =  targetVelocity;
 		JointMotor assignedMotor;
 		GetComponent<HingeJoint>().motor = assignedMotor = jointMotor;
-		// Both checks run in the same frame, so one left ctrl press sets MotorStart to 1 and then
-		// clears it again at the next check.
+		// At most one of the two checks runs per frame, so one left ctrl press toggles MotorStart.
 		if (CommanderFahrpultKnopf6.fenster == 1 && MotorStart == 0 || Input.GetKeyDown("left ctrl") && MotorStart == 0) 
 		{
 			MotorStart = 1;
 		}
-		if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1) 
+		else if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown("left ctrl") && MotorStart == 1) 
 		{
 			MotorStart = 0;
 		}
@@ -126,8 +125,9 @@ public class PlatteCommander : MonoBehaviour
 		{
 			GetComponent<Rigidbody>().useGravity = false;
 		}
-		// One Y press meets this check and the stop check below, so the drive is switched on and
-		// then straight off again in that frame.
+		// A Y press switches the drive on here when it was off, and off in the stop check below
+		// when it was on at the start of the frame.
+		bool wasPowered = motorpower;
 		if (Input.GetKeyDown(KeyCode.Y) && MotorStart == 1 || CommanderMotor1Start.fenster == 1 && MotorStart == 1) 
 		{
 			block = true;
@@ -137,7 +137,7 @@ public class PlatteCommander : MonoBehaviour
 				motorpower2 = true;
 			}
 		}
-		if (Input.GetKeyDown(KeyCode.Y) && MotorStart == 1 || (CommanderMotor1Stop.fenster == 1 && MotorStart == 1 || CommanderFahrpultKnopfAllesStop1.fenster == 1 && MotorStart == 1)) 
+		if (Input.GetKeyDown(KeyCode.Y) && MotorStart == 1 && wasPowered || (CommanderMotor1Stop.fenster == 1 && MotorStart == 1 || CommanderFahrpultKnopfAllesStop1.fenster == 1 && MotorStart == 1)) 
 		{
 			block = false;
 			if (motorpower) 

@@ -31,8 +31,7 @@ public abstract class CommanderDriveDesk : Scene
         return platter;
     }
 
-    // Main switch on, then the start key held a few frames: the drive's own key branch switches on and
-    // straight off in the key's frame, and the start button, down while the key is held, switches it on.
+    // Main switch on, then the start key held a few frames.
     protected static void Start(string key)
     {
         Host.Frame();
@@ -101,6 +100,17 @@ public class CommanderPlatterDriveTests : CommanderDriveDesk
         Assert.False(platter.motorpower);
         Host.Run(3);
         Assert.Equal(0, platter.futspeed);
+    }
+
+    [Fact]
+    public void A_tap_of_Y_starts_the_platter()
+    {
+        Desk();
+        var platter = Platter(Hinge("gondola"));
+        Host.Frame();
+        Host.Tap("left ctrl");
+        Host.Tap("y");
+        Assert.True(platter.motorpower);
     }
 }
 
