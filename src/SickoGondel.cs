@@ -197,18 +197,9 @@ public class SickoGondel : MonoBehaviour
 		{
 			if (MotorStart == 1)
 			{
-				if (!(this.transform.localEulerAngles.y <= 353f))
+				if ((!(this.transform.localEulerAngles.y <= 353f) && !(this.transform.localEulerAngles.y >= 360f)) || (!(this.transform.localEulerAngles.y <= 0.05f) && !(this.transform.localEulerAngles.y >= 10f)))
 				{
-					if (!(this.transform.localEulerAngles.y >= 360f))
-					{
-						if (!(this.transform.localEulerAngles.y <= 0.05f))
-						{
-							if (!(this.transform.localEulerAngles.y >= 10f))
-							{
-								futspeed = 40f;
-							}
-						}
-					}
+					futspeed = 40f;
 				}
 			}
 		}
