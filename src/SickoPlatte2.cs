@@ -35,9 +35,9 @@ public class SickoPlatte2 : MonoBehaviour
                 MotorStart = 0;
             }
         }
-        // The bar toggle still tests this platform's own angle above 329, which lies outside its
+        // The bar toggle tests this platform's own angle above 29, near the top of its
         // 10 to 30 working range.
-        if (Input.GetKeyDown("b") && MotorStart == 1 && !(transform.eulerAngles.x <= 329f))
+        if (Input.GetKeyDown("b") && MotorStart == 1 && !(transform.eulerAngles.x <= 29f))
         {
             if (Bugel2 == 1)
             {

@@ -47,6 +47,24 @@ public class SickoPodiumTests : Scene
         Assert.InRange(X(), 330, 330.1f);
         Assert.Equal(0, audio.volume);
     }
+
+    [Fact]
+    public void B_closes_the_bars_of_podium_2_at_the_top_of_its_travel_and_P_lowers_it()
+    {
+        var arm = new GameObject("SickoArm");
+        arm.AddComponent<HingeJoint>();
+        var bugel = new GameObject("SickoBugel");
+        bugel.transform.eulerAngles = new Vector3(90, 0, 0);
+        var platte = Make<SickoPlatte2>("SickoPlatte2");
+        (platte.Arm, platte.Bugel) = (arm, bugel);
+        platte.transform.eulerAngles = new Vector3(30, 0, 0);
+
+        Host.Tap("left ctrl");
+        Host.Tap("b");
+        Host.Tap("p");
+        Host.Run(1);
+        Assert.InRange(platte.transform.eulerAngles.x, 26, 28);
+    }
 }
 
 // J41: Sicko swing and its drive sound.
