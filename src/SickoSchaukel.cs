@@ -62,9 +62,9 @@ public class SickoSchaukel : MonoBehaviour
         // must lie strictly between 0 and 1.
         if (!(PendelSpeed <= 0f) && !(PendelSpeed >= 16f) && !(Pendel3 <= 0f) && !(Pendel3 >= 1f))
         {
-            // Play restarts the clip on each call, so a band that holds keeps restarting its loop
-            // every frame.
-            Grad1.Play();
+            // Play is only called when the clip is not already playing, so a band that holds keeps
+            // its loop running.
+            if (!Grad1.isPlaying) Grad1.Play();
             Grad2.Stop();
             Grad3.Stop();
             Grad4.Stop();
@@ -73,7 +73,7 @@ public class SickoSchaukel : MonoBehaviour
         if (!(PendelSpeed <= 16f) && !(PendelSpeed >= 30f) && !(Pendel3 <= 0f) && !(Pendel3 >= 1f))
         {
             Grad1.Stop();
-            Grad2.Play();
+            if (!Grad2.isPlaying) Grad2.Play();
             Grad3.Stop();
             Grad4.Stop();
             Grad5.Stop();
@@ -82,7 +82,7 @@ public class SickoSchaukel : MonoBehaviour
         {
             Grad1.Stop();
             Grad2.Stop();
-            Grad3.Play();
+            if (!Grad3.isPlaying) Grad3.Play();
             Grad4.Stop();
             Grad5.Stop();
         }
@@ -91,7 +91,7 @@ public class SickoSchaukel : MonoBehaviour
             Grad1.Stop();
             Grad2.Stop();
             Grad3.Stop();
-            Grad4.Play();
+            if (!Grad4.isPlaying) Grad4.Play();
             Grad5.Stop();
         }
         if (!(PendelSpeed <= 70f) && !(Pendel3 <= 0f) && !(Pendel3 >= 1f))
@@ -100,7 +100,7 @@ public class SickoSchaukel : MonoBehaviour
             Grad2.Stop();
             Grad3.Stop();
             Grad4.Stop();
-            Grad5.Play();
+            if (!Grad5.isPlaying) Grad5.Play();
         }
         // Pendel3 is below 1 while a loop plays, so volume stays under 0.05.
         Grad1.volume = Pendel3 / 20f;
