@@ -40,14 +40,15 @@ public class Sonne : MonoBehaviour
             else
             {
                 this.Bewoelkt = 0;
+                this.GetComponent<Light>().intensity = 1f;
             }
         }
-        // Overcast caps intensity at 0.45.
+        // Overcast caps intensity at 0.45, a clear sky at 1.
         if (this.Bewoelkt == 1 && this.GetComponent<Light>().intensity > 0.45f)
         {
             this.GetComponent<Light>().intensity = 0.45f;
         }
-        if (this.Bewoelkt == 0 && this.GetComponent<Light>().intensity < 1f)
+        if (this.Bewoelkt == 0 && this.GetComponent<Light>().intensity > 1f)
         {
             this.GetComponent<Light>().intensity = 1f;
         }

@@ -156,6 +156,8 @@ public class WeatherTests : Scene
         Host.Tap("t");
         Assert.Equal(1, light.intensity);
         Assert.Equal("Default", RenderSettings.skybox.name);
+        Host.Hold("z", 0.5f);
+        Assert.InRange(light.intensity, 0.79f, 0.81f);
     }
 
     [Fact]
