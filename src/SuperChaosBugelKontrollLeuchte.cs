@@ -35,9 +35,9 @@ public class SuperChaosBugelKontrollLeuchte : MonoBehaviour
                 MotorStart = 0;
             }
         }
-        // With the motor on and the bar closed, this passes every frame and starts a new boolAN
-        // each time.
-        if ((!(Bugel.transform.eulerAngles.x <= 89.5f) && (!(Podium.transform.eulerAngles.x <= 329f) && !an)) || (MotorStart == 1 && !(Bugel.transform.eulerAngles.x <= 89.5f)))
+        // With the motor on and the bar closed, this starts boolAN only while the lamp is not yet
+        // on.
+        if ((!(Bugel.transform.eulerAngles.x <= 89.5f) && (!(Podium.transform.eulerAngles.x <= 329f) && !an)) || (MotorStart == 1 && !(Bugel.transform.eulerAngles.x <= 89.5f) && !an))
         {
             StartCoroutine(boolAN());
         }
