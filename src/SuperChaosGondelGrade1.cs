@@ -98,6 +98,8 @@ public class SuperChaosGondelGrade1 : MonoBehaviour
 	// Any podium pitch above 310 degrees clears the stops on every frame, whatever key is pressed.
 	if (Input.GetKeyDown("d") && StartStopp == 1 && MotorStart == 1 || Podium.transform.eulerAngles.x > 310) {
 		StartStopp = 0;
+		StartStopp2 = 0;
+		StartStopp3 = 0;
 		}
 	if (Input.GetKeyDown("d") && StartStopp == 1 && MotorStart == 1 || Podium.transform.eulerAngles.x > 310) {
 		StartStopp2 = 0;
@@ -108,6 +110,8 @@ public class SuperChaosGondelGrade1 : MonoBehaviour
 		
 	if (Input.GetKeyDown("f") && StartStopp2 == 1 && MotorStart == 1 || Podium.transform.eulerAngles.x > 310 && Sicherheitsbremse == 1) {
 		StartStopp2 = 0;
+		StartStopp = 0;
+		StartStopp3 = 0;
 		}	
 	if (Input.GetKeyDown("f") && StartStopp2 == 1 && MotorStart == 1 || Podium.transform.eulerAngles.x > 310 && Sicherheitsbremse ==1) {
 		StartStopp = 0;
@@ -118,6 +122,8 @@ public class SuperChaosGondelGrade1 : MonoBehaviour
 		
 	if (Input.GetKeyDown("c") && StartStopp3 == 1 && MotorStart == 1 || Podium.transform.eulerAngles.x > 310 && Sicherheitsbremse ==1) {
 		StartStopp3 = 0;
+		StartStopp = 0;
+		StartStopp2 = 0;
 		}	
 	if (Input.GetKeyDown("c") && StartStopp3 == 1 && MotorStart == 1 || Podium.transform.eulerAngles.x > 310 && Sicherheitsbremse ==1) {
 		StartStopp = 0;
@@ -143,11 +149,11 @@ public class SuperChaosGondelGrade1 : MonoBehaviour
 	}
 	if (Sicherheitsbremse2 == 0 && MotorStart == 1)
 	{
-	if (this.Gondel.transform.eulerAngles.y <= 353){
+	if (this.Gondel.transform.eulerAngles.y <= 353 && this.Gondel.transform.eulerAngles.y >= 10){
 		}else{
 			if (this.Gondel.transform.eulerAngles.y < 360){
 			if (this.Gondel.transform.eulerAngles.y > 0.05F){
-			if (this.Gondel.transform.eulerAngles.y < 10){
+			if (this.Gondel.transform.eulerAngles.y < 10 || this.Gondel.transform.eulerAngles.y > 353){
 				futspeed = 40;
 				}
 			}

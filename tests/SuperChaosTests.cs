@@ -115,6 +115,18 @@ public class SuperChaosGondolaTests : Scene
         Host.Run(1.1f);
         Assert.Equal(40, hinge.motor.targetVelocity);
     }
+
+    [Fact]
+    public void D_releases_all_three_stops()
+    {
+        var grade = hinge.GetComponent<SuperChaosGondelGrade1>();
+        Host.Tap("left ctrl");
+        Host.Tap("p");
+        Host.Tap("e");
+        Assert.Equal((1, 1, 1), (grade.StartStopp, grade.StartStopp2, grade.StartStopp3));
+        Host.Tap("d");
+        Assert.Equal((0, 0, 0), (grade.StartStopp, grade.StartStopp2, grade.StartStopp3));
+    }
 }
 
 // J38: SuperChaos arm, cross, Cyvelix and gondola light shows.
