@@ -92,9 +92,9 @@ public class TakeOffGondelBlau : MonoBehaviour
 
         if (Input.GetKeyUp("x"))
         {
-            // Direction may only flip while the target velocity is below 1; since targetVelocity
-            // is -speed, this does not block forward motion.
-            if (!(GetComponent<HingeJoint>().motor.targetVelocity >= 1))
+            // Direction may only flip while the magnitude of the target velocity is below 1, so
+            // motion in either direction blocks it.
+            if (!(Mathf.Abs(GetComponent<HingeJoint>().motor.targetVelocity) >= 1))
             {
                 if (Richtung == 0)
                 {

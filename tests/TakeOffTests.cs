@@ -83,6 +83,8 @@ public class TakeOffGondolaTests : Scene
         Host.Hold("w", 2);
         Host.Run(1);
         Assert.Equal(-50, hinge.motor.targetVelocity, 0.5f);
+        Host.Tap("x");
+        Assert.Equal(0, blau.Richtung);
         Host.Hold("s", 3);
         Assert.Equal(0, hinge.motor.targetVelocity);
 

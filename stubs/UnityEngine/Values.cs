@@ -42,6 +42,8 @@ namespace UnityEngine
     {
         public static float Round(float f) => (float)Math.Round(f);
 
+        public static float Abs(float f) => Math.Abs(f);
+
         public static float Min(float a, float b) => a < b ? a : b;
 
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
