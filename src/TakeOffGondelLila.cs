@@ -89,8 +89,8 @@ public class TakeOffGondelLila : MonoBehaviour
 
         if (Input.GetKeyUp("x"))
         {
-            // Direction may only change while the target velocity is below 1.
-            if (!(GetComponent<HingeJoint>().motor.targetVelocity >= 1))
+            // Direction may only change while the magnitude of the target velocity is below 1.
+            if (!(Mathf.Abs(GetComponent<HingeJoint>().motor.targetVelocity) >= 1))
             {
                 if (Richtung == 0)
                 {
