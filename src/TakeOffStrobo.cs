@@ -6,6 +6,7 @@ using UnityEngine;
 public class TakeOffStrobo : MonoBehaviour
 {
     public bool an;
+    private Coroutine strobe;
     /// <summary>
     /// Space switches the strobe. Holding the key flashes the light, and releasing it sets
     /// intensity 0 and ends the loop.
@@ -18,7 +19,8 @@ public class TakeOffStrobo : MonoBehaviour
         }
         if (Input.GetKeyDown(KeyCode.Space)) {
             an = true;
-            StartCoroutine(Farbwechsel());
+            if (strobe != null) StopCoroutine(strobe);
+            strobe = StartCoroutine(Farbwechsel());
         }
     }
 
