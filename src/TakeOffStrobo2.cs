@@ -6,6 +6,7 @@ using UnityEngine;
 public class TakeOffStrobo2 : MonoBehaviour
 {
     public bool an;
+    private Coroutine flashRoutine;
     /// <summary>
     /// Same space handling as TakeOffStrobo, with its own flash timing.
     /// </summary>
@@ -17,7 +18,10 @@ public class TakeOffStrobo2 : MonoBehaviour
         }
         if (Input.GetKeyDown(KeyCode.Space)) {
             an = true;
-            StartCoroutine(Farbwechsel());
+            if (flashRoutine != null) {
+                StopCoroutine(flashRoutine);
+            }
+            flashRoutine = StartCoroutine(Farbwechsel());
         }
     }
 
