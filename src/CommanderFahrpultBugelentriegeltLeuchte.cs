@@ -16,7 +16,7 @@ public class CommanderFahrpultBugelentriegeltLeuchte : MonoBehaviour
 								// ctrl key and CommanderFahrpultKnopf6.
 								if (CommanderFahrpultKnopf6.fenster == 1 && MotorStart == 0 || Input.GetKeyDown ("left ctrl") && MotorStart == 0)
 												MotorStart = 1;
-								if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown ("left ctrl") && MotorStart == 1)
+								else if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || Input.GetKeyDown ("left ctrl") && MotorStart == 1)
 												MotorStart = 0;
 
 				// The lamp mirrors CommanderKnopfBugelEntriegelt.entriegelung every frame; any

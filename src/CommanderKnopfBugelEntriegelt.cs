@@ -32,10 +32,9 @@ public class CommanderKnopfBugelEntriegelt : UnityEngine.MonoBehaviour
     }
 
     public virtual void Update() {
-        // MotorStart follows the left-Ctrl switch state. A direct left-Ctrl press in the same
-        // frame can flip it again, since both lines run in order.
+        // MotorStart follows the left-Ctrl switch state. A Ctrl press flips it only once per frame.
         if (CommanderFahrpultKnopf6.fenster == 1 && MotorStart == 0 || UnityEngine.Input.GetKeyDown("left ctrl") && MotorStart == 0) MotorStart = 1;
-        if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || UnityEngine.Input.GetKeyDown("left ctrl") && MotorStart == 1) MotorStart = 0;
+        else if (CommanderFahrpultKnopf6.fenster == 0 && MotorStart == 1 || UnityEngine.Input.GetKeyDown("left ctrl") && MotorStart == 1) MotorStart = 0;
         // The V key toggles release only while the motor force is above 0.1, unlike the click,
         // which can only clear it when the force is low.
         if (UnityEngine.Input.GetKeyDown("v")) if (!(this.Gondel.GetComponent<UnityEngine.HingeJoint>().motor.force <= 0.1f)) if (entriegelung == 0) entriegelung = 1; else entriegelung = 0;
