@@ -90,8 +90,8 @@ public class TakeOffGondelGrüm : MonoBehaviour
 
         if (Input.GetKeyUp("x"))
         {
-            // Direction can only change while targetVelocity is below 1.
-            if (!(GetComponent<HingeJoint>().motor.targetVelocity >= 1))
+            // Direction can only change while the magnitude of targetVelocity is below 1.
+            if (!(Mathf.Abs(GetComponent<HingeJoint>().motor.targetVelocity) >= 1))
             {
                 if (Richtung == 0)
                 {

@@ -93,8 +93,8 @@ public class TakeOffGondelRot : MonoBehaviour
 
         if (Input.GetKeyUp("x"))
         {
-            // Direction may only change while targetVelocity is below 1.
-            if (!(GetComponent<HingeJoint>().motor.targetVelocity >= 1))
+            // Direction may only change while the magnitude of targetVelocity is below 1.
+            if (!(Mathf.Abs(GetComponent<HingeJoint>().motor.targetVelocity) >= 1))
             {
                 if (Richtung == 0)
                 {
