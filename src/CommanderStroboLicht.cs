@@ -25,6 +25,7 @@ public class CommanderStroboLicht : MonoBehaviour
 					}
 					if (Input.GetKeyDown (KeyCode.Space)) {
 						an = true;
+						StopAllCoroutines ();
 						StartCoroutine (Farbwechsel ());
 					}
 				}
