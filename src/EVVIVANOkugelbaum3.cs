@@ -50,6 +50,7 @@ public class EVVIVANOkugelbaum3 : MonoBehaviour
 	public virtual IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds(0.2f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}
