@@ -51,7 +51,7 @@ public class MonsterBoosSchaukeln : MonoBehaviour
 		// matches, so the sources keep their state.
 		if (!(PendelSpeed <= 0.000000f) && !(PendelSpeed >= 16.000000f) && !(Pendel3 <= 0.000000f) && !(Pendel3 >= 1.000000f))
 		{
-			Grad1.Play();
+			if (!Grad1.isPlaying) Grad1.Play();
 			Grad2.Stop();
 			Grad3.Stop();
 			Grad4.Stop();
@@ -60,7 +60,7 @@ public class MonsterBoosSchaukeln : MonoBehaviour
 		if (!(PendelSpeed <= 16.000000f) && !(PendelSpeed >= 30.000000f) && !(Pendel3 <= 0.000000f) && !(Pendel3 >= 1.000000f))
 		{
 			Grad1.Stop();
-			Grad2.Play();
+			if (!Grad2.isPlaying) Grad2.Play();
 			Grad3.Stop();
 			Grad4.Stop();
 			Grad5.Stop();
@@ -69,7 +69,7 @@ public class MonsterBoosSchaukeln : MonoBehaviour
 		{
 			Grad1.Stop();
 			Grad2.Stop();
-			Grad3.Play();
+			if (!Grad3.isPlaying) Grad3.Play();
 			Grad4.Stop();
 			Grad5.Stop();
 		}
@@ -78,7 +78,7 @@ public class MonsterBoosSchaukeln : MonoBehaviour
 			Grad1.Stop();
 			Grad2.Stop();
 			Grad3.Stop();
-			Grad4.Play();
+			if (!Grad4.isPlaying) Grad4.Play();
 			Grad5.Stop();
 		}
 		if (!(PendelSpeed <= 70.000000f) && !(Pendel3 <= 0.000000f) && !(Pendel3 >= 1.000000f))
@@ -87,7 +87,7 @@ public class MonsterBoosSchaukeln : MonoBehaviour
 			Grad2.Stop();
 			Grad3.Stop();
 			Grad4.Stop();
-			Grad5.Play();
+			if (!Grad5.isPlaying) Grad5.Play();
 		}
 		// This uses Pendel3 from the previous frame, since it is recomputed below. For example,
 		// Pendel3 0.5 gives volume 0.025.
