@@ -85,19 +85,17 @@ public class SickoGondel1: MonoBehaviour
         if(Sicherheitsbremse == 0 && StartStopp == 1 && MotorStart == 1 ||
             !(Podium.transform.eulerAngles.x <= 310.0))
             StartStopp = 0;
-        // With the second brake off, passing through y between 185 and 195 degrees, or between 353
-        // and 360 degrees, pushes the target back to 40, so the gondola keeps turning.
+        // With the second brake off, passing through y between 185 and 195 degrees, or from 353
+        // through 0 to 10 degrees, pushes the target back to 40, so the gondola keeps turning.
         if(Sicherheitsbremse2 == 0 && MotorStart == 1 &&
             !(transform.localEulerAngles.y <= 185.0) &&
             !(transform.localEulerAngles.y >= 195.0))
             futspeed = 40f;
-        // The second range cannot be met, since y above 353 is also at least 10; only the 185 to
-        // 195 window ever applies.
         if(Sicherheitsbremse2 == 0 && MotorStart == 1 &&
-            !(transform.localEulerAngles.y <= 353.0) &&
-            !(transform.localEulerAngles.y >= 360.0) &&
+            (!(transform.localEulerAngles.y <= 353.0) &&
+            !(transform.localEulerAngles.y >= 360.0) ||
             !(transform.localEulerAngles.y <= 0.0500000007450581) &&
-            !(transform.localEulerAngles.y >= 10.0))
+            !(transform.localEulerAngles.y >= 10.0)))
             futspeed = 40f;
         // The motor target is set from the shared speed here, then may be overwritten below to 40
         // or 0 in the same frame; the later write wins for this frame.

@@ -80,17 +80,17 @@ public class SickoGondel2: MonoBehaviour
         if(Sicherheitsbremse == 0 && StartStopp == 1 && MotorStart == 1 ||
             !(Podium.transform.eulerAngles.x <= 310.0))
             StartStopp = 0;
-        // Only the 185 to 195 degree window can reset the target to 40; the second test needs y
-        // both at least 353 and below 10.
+        // The windows from 185 to 195 degrees and from 353 through 0 to 10 degrees reset the
+        // target to 40.
         if(Sicherheitsbremse2 == 0 && MotorStart == 1 &&
             !(transform.localEulerAngles.y <= 185.0) &&
             !(transform.localEulerAngles.y >= 195.0))
             futspeed = 40f;
         if(Sicherheitsbremse2 == 0 && MotorStart == 1 &&
-            !(transform.localEulerAngles.y <= 353.0) &&
-            !(transform.localEulerAngles.y >= 360.0) &&
+            (!(transform.localEulerAngles.y <= 353.0) &&
+            !(transform.localEulerAngles.y >= 360.0) ||
             !(transform.localEulerAngles.y <= 0.0500000007450581) &&
-            !(transform.localEulerAngles.y >= 10.0))
+            !(transform.localEulerAngles.y >= 10.0)))
             futspeed = 40f;
         float speed = SickoGondel2.speed;
         JointMotor motor1 = GetComponent<HingeJoint>().motor;

@@ -87,10 +87,10 @@ public class SickoGondel3: MonoBehaviour
             !(Gondel.transform.eulerAngles.y >= 195.0))
             futspeed = 40f;
         if(Sicherheitsbremse2 == 0 && MotorStart == 1 &&
-            !(Gondel.transform.eulerAngles.y <= 353.0) &&
-            !(Gondel.transform.eulerAngles.y >= 360.0) &&
+            (!(Gondel.transform.eulerAngles.y <= 353.0) &&
+            !(Gondel.transform.eulerAngles.y >= 360.0) ||
             !(Gondel.transform.eulerAngles.y <= 0.0500000007450581) &&
-            !(Gondel.transform.eulerAngles.y >= 10.0))
+            !(Gondel.transform.eulerAngles.y >= 10.0)))
             futspeed = 40f;
         float speed = SickoGondel3.speed;
         JointMotor motor2 = GetComponent<HingeJoint>().motor;
