@@ -31,6 +31,7 @@ public class CommanderFrontchilder2 : MonoBehaviour
 		// be true when line 17 tests GetKeyDown in the same frame, and one F9 press would switch
 		// the lamp on and straight off. Any positive wait defers the change to a later frame.
 		yield return new WaitForSeconds(0.000001f);
+		if (this.an) yield break;
 		this.an = true;
 		StartCoroutine(this.Licht());
 		yield break;

@@ -38,6 +38,7 @@ public class CommanderFrontchilder3 : UnityEngine.MonoBehaviour
 		// WaitForSeconds resumes on a later frame at the earliest, so an changes at least one
 		// frame after Update saw the trigger.
 		yield return new UnityEngine.WaitForSeconds(1e-6f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

@@ -27,6 +27,7 @@ public class CommanderGondelHinten2 : MonoBehaviour
     public virtual IEnumerator boolAN()
     {
         yield return new WaitForSeconds(0.000001f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

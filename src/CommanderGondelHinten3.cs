@@ -27,6 +27,7 @@ public class CommanderGondelHinten3 : MonoBehaviour
     public virtual IEnumerator boolAN()
     {
         yield return new WaitForSeconds(0.00001f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

@@ -24,6 +24,7 @@ public class CommanderGondelLEDHinten2 : MonoBehaviour
     public virtual IEnumerator boolAN()
     {
         yield return new WaitForSeconds(0.00001f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

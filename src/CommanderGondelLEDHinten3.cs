@@ -23,6 +23,7 @@ public class CommanderGondelLEDHinten3 : MonoBehaviour
 		// an only becomes true after this wait, so Update keeps seeing an false until the
 		// coroutine resumes.
 		yield return new WaitForSeconds(.00001f);
+		if(an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

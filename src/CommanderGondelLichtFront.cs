@@ -16,6 +16,7 @@ public class CommanderGondelLichtFront : MonoBehaviour
 	IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds(.00001f);
+		if(an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

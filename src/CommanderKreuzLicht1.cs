@@ -18,6 +18,7 @@ public class CommanderKreuzLicht1 : MonoBehaviour
 	IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds(.00001f);
+		if(an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

@@ -17,6 +17,7 @@ public class CommanderKreuzLicht2 : MonoBehaviour
 	IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds(.00001f);
+		if(an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

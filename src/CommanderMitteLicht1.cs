@@ -38,6 +38,7 @@ public class CommanderMitteLicht1 : MonoBehaviour
 		// WaitForSeconds resumes no earlier than a later frame, so an becomes true after the frame
 		// in which boolAN was started, not within it.
 		yield return new WaitForSeconds(1E-05f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

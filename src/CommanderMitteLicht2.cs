@@ -29,6 +29,7 @@ public class CommanderMitteLicht2 : MonoBehaviour
 		// be true when the off check below runs in the same frame, and a single F6 press would
 		// switch the lamp on and straight off again.
 		yield return new WaitForSeconds(0.00001f);
+		if (an) yield break;
  		an = true;
 		StartCoroutine(Licht());
  	}

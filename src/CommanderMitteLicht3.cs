@@ -32,6 +32,7 @@ public class CommanderMitteLicht3 : MonoBehaviour
 				public IEnumerator boolAN ()
 				{
 								yield return new WaitForSeconds (0.00001f);
+								if (an) yield break;
 								an = true;
 								StartCoroutine (Licht ());
 				}

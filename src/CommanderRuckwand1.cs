@@ -31,6 +31,7 @@ public class CommanderRuckwand1 : MonoBehaviour
 	public virtual  IEnumerator boolAN ()
 	{
 		yield return new WaitForSeconds(1E-06f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

@@ -33,6 +33,7 @@ public class CommanderRuckwand4 : MonoBehaviour
         // up to the first yield, so setting an here at once would make the second test in Update
         // see F7 with an true in the same frame and start boolAUS straight away.
         yield return new WaitForSeconds(0.000001f);
+        if (an) yield break;
         an = true;
         // This must follow setting an, because Licht tests an before its first pass and would exit
         // at once while an was still false.

@@ -28,6 +28,7 @@ public class CommanderRuckwand5 : MonoBehaviour
     public virtual IEnumerator boolAN()
     {
         yield return new WaitForSeconds(1E-06f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

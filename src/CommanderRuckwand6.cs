@@ -38,6 +38,7 @@ public class CommanderRuckwand6 : MonoBehaviour
         // Deferring the flag keeps the second check in this same Update from seeing an true and
         // starting boolAUS on the same F7 press.
         yield return new WaitForSeconds(1e-06f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

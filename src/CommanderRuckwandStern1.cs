@@ -23,6 +23,7 @@ public class CommanderRuckwandStern1 : MonoBehaviour
     public virtual IEnumerator boolAN()
     {
         yield return new WaitForSeconds(1e-06f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

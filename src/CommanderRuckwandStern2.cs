@@ -44,6 +44,7 @@ public class CommanderRuckwandStern2 : MonoBehaviour
         // StartCoroutine runs the body at once up to the first yield. Setting an before this wait
         // would make it true before the second check in Update runs in the same frame.
         yield return new WaitForSeconds(1e-06f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

@@ -45,6 +45,7 @@ public class CommanderRuckwandStern3 : MonoBehaviour
         // Because an changes after Update has run, one F7 press cannot satisfy both the start
         // branch and the stop branch in the same frame.
         yield return new WaitForSeconds(0.000001f);
+        if (an) yield break;
         an = true;
         // Started from this component, so StopAllCoroutines in boolAUS ends it.
         StartCoroutine(Licht());

@@ -16,6 +16,7 @@ public class CommanderRuckwandStern5 : UnityEngine.MonoBehaviour
     public virtual System.Collections.IEnumerator boolAN()
     {
         yield return new UnityEngine.WaitForSeconds(1E-06f);
+        if (this.an) yield break;
         this.an = true;
         this.StartCoroutine(this.Licht());
     }

@@ -62,6 +62,7 @@ public class CommanderRuckwandStern6 : MonoBehaviour
 		// A WaitForSeconds never resumes in the frame it was yielded, so this tiny wait means
 		// "continue on a later frame" rather than a real delay.
 		yield return new WaitForSeconds(1E-06f);
+		if (an) yield break;
 		// an turns true only here, after the wait, so Update keeps seeing false for at least one
 		// more frame.
 		an = true;

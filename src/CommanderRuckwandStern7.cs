@@ -22,6 +22,7 @@ public class CommanderRuckwandStern7 : MonoBehaviour
   {
   	// The tiny wait defers the flag change to a later frame.
   	yield return new WaitForSeconds(0.000001f);
+  	if (an) yield break;
   	an = true;
   	StartCoroutine(Licht());
   }

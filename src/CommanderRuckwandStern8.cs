@@ -28,6 +28,7 @@ public class CommanderRuckwandStern8 : MonoBehaviour
 	public virtual IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds(0.000001f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

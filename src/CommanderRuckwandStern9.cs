@@ -36,6 +36,7 @@ public class CommanderRuckwandStern9 : MonoBehaviour
         // The wait pushes the flag change to a later frame, so Update can still see the old value
         // of an in between.
         yield return new WaitForSeconds(1e-06f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

@@ -36,6 +36,7 @@ public class CommanderSchrift1 : MonoBehaviour {
 	}
 	public virtual IEnumerator boolAN() {
 		yield return new WaitForSeconds (0);
+		if(an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 		}

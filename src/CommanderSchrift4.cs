@@ -53,6 +53,7 @@ public class CommanderSchrift4 : UnityEngine.MonoBehaviour
     public virtual IEnumerator boolAN()
     {
         yield return new WaitForSeconds(0f);
+        if (this.an) yield break;
         this.an = true;
         this.StartCoroutine(this.Licht());
     }

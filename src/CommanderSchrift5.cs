@@ -42,6 +42,7 @@ public class CommanderSchrift5 : MonoBehaviour
         // would see an == true with the same F3 GetKeyDown and start boolAUS straight away. A wait
         // of 0 still resumes on a later frame.
         yield return new WaitForSeconds(0f);
+        if(an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

@@ -40,6 +40,7 @@ public class CommanderSchrift6 : MonoBehaviour
 		// A zero-second wait still suspends the coroutine. So an turns true and Licht starts no
 		// earlier than the next frame.
 		yield return new WaitForSeconds (0);
+		if (an) yield break;
 		an = true;
 		// This must come after an is set. StartCoroutine runs Licht straight away up to its first
 		// yield, so its while (an) would otherwise see false and end without blinking.

@@ -48,6 +48,7 @@ public class CommanderSchrift7 : MonoBehaviour
     public virtual System.Collections.IEnumerator boolAN()
     {
         yield return new WaitForSeconds(0);
+        if (an) yield break;
         {
             an = true;
             // Licht runs as its own coroutine. boolAN ends here, while the pattern keeps going

@@ -45,6 +45,7 @@ public class CommanderSchrift9 : MonoBehaviour
         // A zero-second wait still suspends until a later frame. Because of this, an does not
         // change in the frame of the F3 press; see the note in Update.
         yield return new WaitForSeconds(0);
+        if (an) yield break;
         an = true;
         // Started from this component, so StopAllCoroutines in boolAUS ends it.
         StartCoroutine(Licht());

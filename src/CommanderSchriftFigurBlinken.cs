@@ -29,6 +29,7 @@ public class CommanderSchriftFigurBlinken : MonoBehaviour
 	public virtual IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds(0.001f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

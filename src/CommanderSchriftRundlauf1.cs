@@ -22,6 +22,7 @@ public class CommanderSchriftRundlauf1 : MonoBehaviour
 	public virtual IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds(0f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

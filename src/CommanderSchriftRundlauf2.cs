@@ -31,6 +31,7 @@ public class CommanderSchriftRundlauf2 : MonoBehaviour
 	public virtual IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds((float)0);
+		if (this.an) yield break;
 		// an must be true before Licht starts, or its while loop would exit at once.
 		this.an = true;
 		this.StartCoroutine(this.Licht());

@@ -52,6 +52,7 @@ public class CommanderSchriftRundlauf3 : MonoBehaviour
         // Even a zero wait defers the rest to a later frame. an becomes true only after this
         // resumes, not while Update is still running in the frame that started it.
         yield return new WaitForSeconds(0);
+        if (an) yield break;
         an = true;
         // Licht runs as its own coroutine, so only a StopAllCoroutines call, as in boolAUS, ends
         // it partway through a cycle.

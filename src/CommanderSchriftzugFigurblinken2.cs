@@ -19,6 +19,7 @@ public class CommanderSchriftzugFigurblinken2 : MonoBehaviour {
 	
 	public virtual IEnumerator  boolAN (){
 		yield return new WaitForSeconds (0.001f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

@@ -41,6 +41,7 @@ public class DortarelKasseLicht1 : MonoBehaviour
 	public virtual IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds(0.000000001f);
+		if (an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

@@ -19,6 +19,7 @@ public class KasseCommander1 : MonoBehaviour
 	public IEnumerator boolAN ()
 	{
 		yield return new WaitForSeconds (0);
+		if (an) yield break;
 		an = true;
 		StartCoroutine (Licht ());
 	}

@@ -18,6 +18,7 @@ public class KasseCommander10 : MonoBehaviour
 	public IEnumerator boolAN ()
 	{
 		yield return new WaitForSeconds (0);
+		if (an) yield break;
 		an = true;
 		StartCoroutine (Licht ());
 	}

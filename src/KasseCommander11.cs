@@ -20,6 +20,7 @@ public class KasseCommander11 : MonoBehaviour
 	public IEnumerator boolAN ()
 	{
 		yield return new WaitForSeconds (0);
+		if (an) yield break;
 		an = true;
 		StartCoroutine (Licht ());
 	}

@@ -30,6 +30,7 @@ public class KasseCommander5 : MonoBehaviour
         // `an` is set only after this yield, so the off-check later in the same Update still sees
         // false and a single F4 press only switches on.
         yield return new WaitForSeconds(0f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

@@ -25,6 +25,7 @@ public class KasseCommander8 : MonoBehaviour
 	public IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds (0);
+		if(an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

@@ -26,6 +26,7 @@ public class KasseCommander9 : MonoBehaviour
 	public IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds (0);
+		if(an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

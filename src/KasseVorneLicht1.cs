@@ -25,6 +25,7 @@ public class KasseVorneLicht1 : MonoBehaviour
 	public IEnumerator boolAN()
 	{
 		yield return new WaitForSeconds (0.00000001f);
+		if(an) yield break;
 		an = true;
 		StartCoroutine(Licht());
 	}

@@ -53,6 +53,7 @@ public class SuperChaosBugelKontrollLeuchte : MonoBehaviour
     {
         // A wait of 1E-05 s still defers the change to a later frame.
         yield return new WaitForSeconds(1E-05f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }
