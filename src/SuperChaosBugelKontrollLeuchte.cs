@@ -35,9 +35,9 @@ public class SuperChaosBugelKontrollLeuchte : MonoBehaviour
                 MotorStart = 0;
             }
         }
-        // With the motor on and the bar closed, this passes every frame and starts a new boolAN
-        // each time.
-        if ((!(Bugel.transform.eulerAngles.x <= 89.5f) && (!(Podium.transform.eulerAngles.x <= 329f) && !an)) || (MotorStart == 1 && !(Bugel.transform.eulerAngles.x <= 89.5f)))
+        // With the motor on and the bar closed, this starts boolAN only while the lamp is not yet
+        // on.
+        if ((!(Bugel.transform.eulerAngles.x <= 89.5f) && (!(Podium.transform.eulerAngles.x <= 329f) && !an)) || (MotorStart == 1 && !(Bugel.transform.eulerAngles.x <= 89.5f) && !an))
         {
             StartCoroutine(boolAN());
         }
@@ -53,6 +53,7 @@ public class SuperChaosBugelKontrollLeuchte : MonoBehaviour
     {
         // A wait of 1E-05 s still defers the change to a later frame.
         yield return new WaitForSeconds(1E-05f);
+        if (an) yield break;
         an = true;
         StartCoroutine(Licht());
     }

@@ -31,8 +31,7 @@ public abstract class CommanderDriveDesk : Scene
         return platter;
     }
 
-    // Main switch on, then the start key held a few frames: the drive's own key branch switches on and
-    // straight off in the key's frame, and the start button, down while the key is held, switches it on.
+    // Main switch on, then the start key held a few frames.
     protected static void Start(string key)
     {
         Host.Frame();
@@ -102,6 +101,17 @@ public class CommanderPlatterDriveTests : CommanderDriveDesk
         Host.Run(3);
         Assert.Equal(0, platter.futspeed);
     }
+
+    [Fact]
+    public void A_tap_of_Y_starts_the_platter()
+    {
+        Desk();
+        var platter = Platter(Hinge("gondola"));
+        Host.Frame();
+        Host.Tap("left ctrl");
+        Host.Tap("y");
+        Assert.True(platter.motorpower);
+    }
 }
 
 // J08: the cross drive: X start/stop, W/S speed, E crawl, D all-stop.
@@ -158,6 +168,17 @@ public class CommanderCrossDriveTests : CommanderDriveDesk
 
         Host.Hold("x", 0.1f);
         Assert.False(cross.motorpower);
+    }
+
+    [Fact]
+    public void A_tap_of_X_starts_the_cross()
+    {
+        Desk();
+        var cross = Cross(Hinge("gondola"));
+        Host.Frame();
+        Host.Tap("left ctrl");
+        Host.Tap("x");
+        Assert.True(cross.motorpower);
     }
 }
 
