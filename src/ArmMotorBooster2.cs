@@ -31,10 +31,8 @@ public class ArmMotorBooster2 : MonoBehaviour
         // JointMotor is a struct, so the edited copy must be assigned back to the joint to take
         // effect.
         JointMotor motor = GetComponent<HingeJoint>().motor;
-        float velocity;
-        motor.targetVelocity = velocity = targetSpeed;
-        JointMotor newMotor;
-        GetComponent<HingeJoint>().motor = newMotor = motor;
+        motor.targetVelocity = targetSpeed;
+        GetComponent<HingeJoint>().motor = motor;
         if (Input.GetKeyUp("y"))
         {
             // The direction can only flip while the motor target is exactly zero.

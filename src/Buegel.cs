@@ -35,10 +35,8 @@ public class Buegel : MonoBehaviour
 		{
 			float x = transform.eulerAngles.x - 4 * Time.maximumDeltaTime;
 			Vector3 rotation = transform.eulerAngles;
-			float @in;
-			rotation.x = @in = x;
-			Vector3 @is;
-			transform.eulerAngles = @is = rotation;
+			rotation.x = x;
+			transform.eulerAngles = rotation;
 		}
 		if (fenster != 1)
 		{
@@ -48,19 +46,15 @@ public class Buegel : MonoBehaviour
 		{
 			float z = transform.eulerAngles.x + 4 * Time.maximumDeltaTime;
 			Vector3 rotation2 = transform.eulerAngles;
-			float @add;
-			rotation2.x = @add = z;
-			Vector3 @and;
-			transform.eulerAngles = @and = rotation2;
+			rotation2.x = z;
+			transform.eulerAngles = rotation2;
 		}
 		if (!(transform.eulerAngles.x <= 200f))
 		{
 			int @as = 200;
 			Vector3 rotation3 = transform.eulerAngles;
-			float ddp;
-			rotation3.x = ddp = @as;
-			Vector3 ddq;
-			transform.eulerAngles = ddq = rotation3;
+			rotation3.x = @as;
+			transform.eulerAngles = rotation3;
 		}
 	}
 }

@@ -35,10 +35,8 @@ public class DortarelFahrstandFenster : MonoBehaviour
 		{
 			float y = transform.localPosition.y + 2.5f * Time.maximumDeltaTime;
 			Vector3 localPosition = transform.localPosition;
-			float @in;
-			localPosition.y = @in = y;
-			Vector3 @is;
-			transform.localPosition = @is = localPosition;
+			localPosition.y = y;
+			transform.localPosition = localPosition;
 		}
 		if (fenster == 0)
 		{
@@ -46,19 +44,15 @@ public class DortarelFahrstandFenster : MonoBehaviour
 			{
 				float z = transform.localPosition.y - 2.5f * Time.maximumDeltaTime;
 				Vector3 localPosition2 = transform.localPosition;
-				float @add;
-				localPosition2.y = @add = z;
-				Vector3 @and;
-				transform.localPosition = @and = localPosition2;
+				localPosition2.y = z;
+				transform.localPosition = localPosition2;
 			}
 			if (!(transform.localPosition.y >= 423.623f))
 			{
 				float @as = 423.623f;
 				Vector3 localPosition3 = transform.localPosition;
-				float ddp;
-				localPosition3.y = ddp = @as;
-				Vector3 ddq;
-				transform.localPosition = ddq = localPosition3;
+				localPosition3.y = @as;
+				transform.localPosition = localPosition3;
 			}
 		}
 	}

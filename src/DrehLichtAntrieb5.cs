@@ -45,10 +45,8 @@ public class DrehLichtAntrieb5 : MonoBehaviour
 			// and not tied to frame time.
 			y = transform.eulerAngles.y + 4.5f * Time.maximumDeltaTime;
 			eulerAngles = transform.eulerAngles;
-			float num3;
-			eulerAngles.y = num3 = y;
-			Vector3 Object3;
-			transform.eulerAngles = Object3 = eulerAngles;
+			eulerAngles.y = y;
+			transform.eulerAngles = eulerAngles;
 		}
 		if (Antrieb2 == 0 && Antrieb == 1)
 		{
@@ -56,10 +54,8 @@ public class DrehLichtAntrieb5 : MonoBehaviour
 			{
 				num = transform.eulerAngles.y - 4.5f * Time.maximumDeltaTime;
 				eulerAngles2 = transform.eulerAngles;
-				float num4;
-				eulerAngles2.y = num4 = num;
-				Vector3 Object3;
-				transform.eulerAngles = Object3 = eulerAngles2;
+				eulerAngles2.y = num;
+				transform.eulerAngles = eulerAngles2;
 			}
 			// Snaps back to 110 when the downward step overshoots, keeping y inside the flip
 			// window.
@@ -67,10 +63,8 @@ public class DrehLichtAntrieb5 : MonoBehaviour
 			{
 				num2 = 110;
 				eulerAngles3 = transform.eulerAngles;
-				float num5;
-				eulerAngles3.y = num5 = (float)num2;
-				Vector3 Object3;
-				transform.eulerAngles = Object3 = eulerAngles3;
+				eulerAngles3.y = (float)num2;
+				transform.eulerAngles = eulerAngles3;
 			}
 		}
 	}

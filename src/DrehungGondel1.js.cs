@@ -30,10 +30,8 @@ public class DrehungGondel : MonoBehaviour
         bool on = true;
         float targetVelocity = -speed;
         JointMotor motor = GetComponent<HingeJoint>().motor;
-        float targetVelocity2;
-        motor.targetVelocity = (targetVelocity2 = targetVelocity);
-        JointMotor motor2;
-        GetComponent<HingeJoint>().motor = (motor2 = motor);
+        motor.targetVelocity = targetVelocity;
+        GetComponent<HingeJoint>().motor = motor;
         if (Input.GetKeyDown("p"))
         {
             if (Automatik1 == 0)

@@ -26,10 +26,8 @@ public class DrehungRiesenrad : MonoBehaviour
         bool on = true;
         float targetVelocity = speed;
         JointMotor motor = GetComponent<HingeJoint>().motor;
-        float targetVelocity2;
-        motor.targetVelocity = (targetVelocity2 = targetVelocity);
-        JointMotor motor2;
-        GetComponent<HingeJoint>().motor = (motor2 = motor);
+        motor.targetVelocity = targetVelocity;
+        GetComponent<HingeJoint>().motor = motor;
         if (Input.GetKeyDown("g"))
         {
             if (Automatik1 == 0)

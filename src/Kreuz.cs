@@ -31,10 +31,8 @@ public class Kreuz : MonoBehaviour
 		// The hinge turns opposite to KreuzeAufbau, which applies speed unnegated.
 		float value = (0 - speed);
 		JointMotor val = base.GetComponent<HingeJoint>().motor;
-		float num2;
-		val.targetVelocity = num2 = value;
-		JointMotor val2;
-		base.GetComponent<HingeJoint>().motor = val2 = val;
+		val.targetVelocity = value;
+		base.GetComponent<HingeJoint>().motor = val;
 		// Left ctrl toggles MotorStart only outside setup mode; backspace toggles setup only while
 		// MotorStart is 0, so the two modes exclude each other.
 		if (Input.GetKeyDown("left ctrl") && Vorbau == 0)

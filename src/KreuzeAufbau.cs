@@ -38,10 +38,8 @@ public class KreuzeAufbau : MonoBehaviour
 		MonoBehaviour.print(futspeed_rounded);
 		float value = speed;
 		JointMotor val = base.GetComponent<HingeJoint>().motor;
-		float num2;
-		val.targetVelocity = num2 = value;
-		JointMotor val2;
-		base.GetComponent<HingeJoint>().motor = val2 = val;
+		val.targetVelocity = value;
+		base.GetComponent<HingeJoint>().motor = val;
 		// Left alt toggles MotorStart2 only while MotorStart is 1 and not in setup; left ctrl then
 		// stays locked until MotorStart2 is back at 0.
 		if (Input.GetKeyDown("left alt") && Vorbau == 0 && MotorStart == 1)

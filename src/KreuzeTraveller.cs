@@ -35,12 +35,9 @@ public class KreuzeTraveller : MonoBehaviour
         {
             // Copies the motor struct, sets its velocity and assigns it back; editing the struct
             // returned by the property alone would not reach the joint.
-            float key = speed;
             var motor = GetComponent<HingeJoint>().motor;
-            float value;
-            motor.targetVelocity = value = key;
-            var newMotor = motor;
-            GetComponent<HingeJoint>().motor = newMotor;
+            motor.targetVelocity = speed;
+            GetComponent<HingeJoint>().motor = motor;
         }
 
         // The drive can only be started or stopped while Vorbau is 0, and Vorbau only toggles

@@ -88,10 +88,8 @@ public class PlatteCommander : MonoBehaviour
 		float targetVelocity =  - speed;
 		JointMotor jointMotor;
 		jointMotor =  GetComponent<HingeJoint>().motor;
-		float velocity;
-		jointMotor.targetVelocity = velocity =  targetVelocity;
-		JointMotor assignedMotor;
-		GetComponent<HingeJoint>().motor = assignedMotor = jointMotor;
+		jointMotor.targetVelocity = targetVelocity;
+		GetComponent<HingeJoint>().motor = jointMotor;
 		// At most one of the two checks runs per frame, so one left ctrl press toggles MotorStart.
 		if (CommanderFahrpultKnopf6.fenster == 1 && MotorStart == 0 || Input.GetKeyDown("left ctrl") && MotorStart == 0) 
 		{

@@ -26,10 +26,8 @@ public class PredatorGondelDrehung : MonoBehaviour
         // later.
         float targetVelocity = -speed;
         JointMotor motor = GetComponent<HingeJoint>().motor;
-        float targetVelocity2;
-        motor.targetVelocity = (targetVelocity2 = targetVelocity);
-        JointMotor motor2;
-        GetComponent<HingeJoint>().motor = (motor2 = motor);
+        motor.targetVelocity = targetVelocity;
+        GetComponent<HingeJoint>().motor = motor;
         if (Input.GetKeyDown("left ctrl"))
         {
             if (MotorStart == 0)
@@ -135,10 +133,8 @@ public class RadscheibeDrehung : MonoBehaviour
         bool on = true;
         float targetVelocity = -speed;
         JointMotor motor = GetComponent<HingeJoint>().motor;
-        float targetVelocity2;
-        motor.targetVelocity = (targetVelocity2 = targetVelocity);
-        JointMotor motor2;
-        GetComponent<HingeJoint>().motor = (motor2 = motor);
+        motor.targetVelocity = targetVelocity;
+        GetComponent<HingeJoint>().motor = motor;
         if (Input.GetKeyDown("left ctrl"))
         {
             if (MotorStart == 0)

@@ -101,10 +101,8 @@ public class SickoGondel1: MonoBehaviour
         // or 0 in the same frame; the later write wins for this frame.
         float speed = SickoGondel1.speed;
         JointMotor motor1 = GetComponent<HingeJoint>().motor;
-        float deg;
-        motor1.targetVelocity = deg = speed;
-        JointMotor deh;
-        GetComponent<HingeJoint>().motor = deh = motor1;
+        motor1.targetVelocity = speed;
+        GetComponent<HingeJoint>().motor = motor1;
         if(futspeed > 0.00999999977648258 ||
             !(futspeed >= -0.00999999977648258) && MotorStart == 1)
             if(!GetComponent<Rigidbody>().useGravity)
@@ -117,10 +115,8 @@ public class SickoGondel1: MonoBehaviour
         {
             int num1 = 160;
             Vector3 localEulerAngles1 = transform.localEulerAngles;
-            float y1;
-            localEulerAngles1.y = y1 = (float) num1;
-            Vector3 localEulerAngles2;
-            transform.localEulerAngles = localEulerAngles2 = localEulerAngles1;
+            localEulerAngles1.y = (float) num1;
+            transform.localEulerAngles = localEulerAngles1;
         }
         // With all three seats latched and the motor on, speed is forced to 40 straight away,
         // bypassing the ramp.
@@ -129,10 +125,8 @@ public class SickoGondel1: MonoBehaviour
             futspeed = 40f;
             int num1 = 40;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            float del;
-            motor2.targetVelocity = del = (float) num1;
-            JointMotor dem;
-            GetComponent<HingeJoint>().motor = dem = motor2;
+            motor2.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor2;
         }
         // An unlatched seat stops the gondola when its y enters a 4-degree window; these windows
         // sit 90 degrees apart: 160, 250 and 70.
@@ -142,10 +136,8 @@ public class SickoGondel1: MonoBehaviour
             futspeed = 0f;
             int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            float dep;
-            motor2.targetVelocity = dep = (float) num1;
-            JointMotor deq;
-            GetComponent<HingeJoint>().motor = deq = motor2;
+            motor2.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor2;
         }
         if(StartStopp2 == 0 && !(transform.localEulerAngles.y <= 248.0) &&
             !(transform.localEulerAngles.y >= 252.0) && Sicherheitsbremse == 1 && MotorStart == 1)
@@ -153,10 +145,8 @@ public class SickoGondel1: MonoBehaviour
             futspeed = 0f;
             int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            float det;
-            motor2.targetVelocity = det = (float) num1;
-            JointMotor deu;
-            GetComponent<HingeJoint>().motor = deu = motor2;
+            motor2.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor2;
         }
         if(StartStopp3 == 0 && !(transform.localEulerAngles.y <= 68.0) &&
             !(transform.localEulerAngles.y >= 72.0) && Sicherheitsbremse == 1 && MotorStart == 1)
@@ -164,10 +154,8 @@ public class SickoGondel1: MonoBehaviour
             futspeed = 0.0f;
             int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            float dex;
-            motor2.targetVelocity = dex = (float) num1;
-            JointMotor dey;
-            GetComponent<HingeJoint>().motor = dey = motor2;
+            motor2.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor2;
         }
         // Ramps 800 degrees per second toward futspeed; at 60 fps that is about 13.3 per frame, so
         // a 0 to 40 change takes about 3 frames and may overshoot until the clamps below.

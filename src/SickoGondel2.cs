@@ -94,10 +94,8 @@ public class SickoGondel2: MonoBehaviour
             futspeed = 40f;
         float speed = SickoGondel2.speed;
         JointMotor motor1 = GetComponent<HingeJoint>().motor;
-        float deg;
-        motor1.targetVelocity = deg = speed;
-        JointMotor deh;
-        GetComponent<HingeJoint>().motor = deh = motor1;
+        motor1.targetVelocity = speed;
+        GetComponent<HingeJoint>().motor = motor1;
         if(futspeed > 0.00999999977648258 ||
             !(futspeed >= -0.00999999977648258) && MotorStart == 1)
             if(!GetComponent<Rigidbody>().useGravity)
@@ -109,20 +107,16 @@ public class SickoGondel2: MonoBehaviour
         {
             int num1 = 220;
             Vector3 localEulerAngles1 = transform.localEulerAngles;
-            float y1;
-            localEulerAngles1.y = y1 = (float) num1;
-            Vector3 localEulerAngles2;
-            transform.localEulerAngles = localEulerAngles2 = localEulerAngles1;
+            localEulerAngles1.y = (float) num1;
+            transform.localEulerAngles = localEulerAngles1;
         }
         if(StartStopp == 1 && StartStopp2 == 1 && StartStopp3 == 1 && MotorStart == 1)
         {
             futspeed = 40f;
             int num1 = 40;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            float del;
-            motor2.targetVelocity = del = (float) num1;
-            JointMotor dem;
-            GetComponent<HingeJoint>().motor = dem = motor2;
+            motor2.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor2;
         }
         // Stop windows for unlatched seats are centred on 40, 130 and 320 degrees, each 4 degrees
         // wide.
@@ -132,10 +126,8 @@ public class SickoGondel2: MonoBehaviour
             futspeed = 0f;
             int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            float dep;
-            motor2.targetVelocity = dep = (float) num1;
-            JointMotor deq;
-            GetComponent<HingeJoint>().motor = deq = motor2;
+            motor2.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor2;
         }
         if(StartStopp2 == 0 && !(transform.localEulerAngles.y <= 128.0) &&
             !(transform.localEulerAngles.y >= 132.0) && Sicherheitsbremse == 1 && MotorStart == 1)
@@ -143,10 +135,8 @@ public class SickoGondel2: MonoBehaviour
             futspeed = 0f;
             int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            float det;
-            motor2.targetVelocity = det = (float) num1;
-            JointMotor deu;
-            GetComponent<HingeJoint>().motor = deu = motor2;
+            motor2.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor2;
         }
         if(StartStopp3 == 0 && !(transform.localEulerAngles.y <= 318.0) &&
             !(transform.localEulerAngles.y >= 322.0) && Sicherheitsbremse == 1 && MotorStart == 1)
@@ -154,10 +144,8 @@ public class SickoGondel2: MonoBehaviour
             futspeed = 0.0f;
             int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            float dex;
-            motor2.targetVelocity = dex = (float) num1;
-            JointMotor dey;
-            GetComponent<HingeJoint>().motor = dey = motor2;
+            motor2.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor2;
         }
         // Same 800 per second ramp as SickoGondel1, followed by clamping both values to 0 to 40.
         if(SickoGondel2.speed < (double) futspeed)

@@ -94,19 +94,15 @@ public class SickoGondel3: MonoBehaviour
             futspeed = 40f;
         float speed = SickoGondel3.speed;
         JointMotor motor2 = GetComponent<HingeJoint>().motor;
-        float dee;
-        motor2.targetVelocity = dee = speed;
-        JointMotor def;
-        GetComponent<HingeJoint>().motor = def = motor2;
+        motor2.targetVelocity = speed;
+        GetComponent<HingeJoint>().motor = motor2;
         // Threshold is 310 here instead of 311; above it the local y is held at 100.
         if(!(Podium.transform.eulerAngles.y <= 310.0))
         {
             int num1 = 100;
             Vector3 localEulerAngles1 = transform.localEulerAngles;
-            float deh;
-            localEulerAngles1.y = deh = (float) num1;
-            Vector3 dei;
-            transform.localEulerAngles = dei = localEulerAngles1;
+            localEulerAngles1.y = (float) num1;
+            transform.localEulerAngles = localEulerAngles1;
         }
         // Only futspeed is set here, so the motor still follows the ramped speed rather than
         // jumping to 40.
@@ -119,10 +115,8 @@ public class SickoGondel3: MonoBehaviour
             futspeed = 0f;
             int num1 = 0;
             JointMotor motor3 = GetComponent<HingeJoint>().motor;
-            float del;
-            motor3.targetVelocity = del = (float) num1;
-            JointMotor dem;
-            GetComponent<HingeJoint>().motor = dem = motor3;
+            motor3.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor3;
         }
         if(StartStopp2 == 0 && !(Gondel.transform.eulerAngles.y <= 188.0) &&
             !(Gondel.transform.eulerAngles.y >= 192.0) && Sicherheitsbremse == 1 && MotorStart == 1)
@@ -130,10 +124,8 @@ public class SickoGondel3: MonoBehaviour
             futspeed = 0f;
             int num1 = 0;
             JointMotor motor3 = GetComponent<HingeJoint>().motor;
-            float dep;
-            motor3.targetVelocity = dep = (float) num1;
-            JointMotor deq;
-            GetComponent<HingeJoint>().motor = deq = motor3;
+            motor3.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor3;
         }
         if(StartStopp3 == 0 && !(Gondel.transform.eulerAngles.y <= 8.0) &&
             !(Gondel.transform.eulerAngles.y >= 12.0) && Sicherheitsbremse == 1 && MotorStart == 1)
@@ -141,10 +133,8 @@ public class SickoGondel3: MonoBehaviour
             futspeed = 0f;
             int num1 = 0;
             JointMotor motor3 = GetComponent<HingeJoint>().motor;
-            float det;
-            motor3.targetVelocity = det = (float) num1;
-            JointMotor deu;
-            GetComponent<HingeJoint>().motor = deu = motor3;
+            motor3.targetVelocity = (float) num1;
+            GetComponent<HingeJoint>().motor = motor3;
         }
         // Ramps at 200 per second, a quarter of the other gondolas; at 60 fps about 3.3 per frame,
         // so 0 to 40 takes about 12 frames.

@@ -17,10 +17,8 @@ public class SickoGondel4: MonoBehaviour
     {
         float speed = SickoGondel4.speed;
         JointMotor motor1 = GetComponent<HingeJoint>().motor;
-        float @as;
-        motor1.targetVelocity = @as = speed;
-        JointMotor by;
-        GetComponent<HingeJoint>().motor = by = motor1;
+        motor1.targetVelocity = speed;
+        GetComponent<HingeJoint>().motor = motor1;
         if(Input.GetKeyDown("left ctrl"))
             if(MotorStart == 0)
                 MotorStart = 1;
@@ -30,10 +28,8 @@ public class SickoGondel4: MonoBehaviour
         // the own ramp has no effect on the motor.
         float targetVelocity = Gondel.GetComponent<HingeJoint>().motor.targetVelocity;
         JointMotor motor2 = GetComponent<HingeJoint>().motor;
-        float @if;
-        motor2.targetVelocity = @if = targetVelocity;
-        JointMotor @in;
-        GetComponent<HingeJoint>().motor = @in = motor2;
+        motor2.targetVelocity = targetVelocity;
+        GetComponent<HingeJoint>().motor = motor2;
         if(SickoGondel4.speed < (double) futspeed)
             SickoGondel4.speed += 800f * Time.deltaTime;
         if(SickoGondel4.speed > (double) futspeed)

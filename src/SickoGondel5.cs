@@ -17,10 +17,8 @@ public class SickoGondel5: MonoBehaviour
     {
         float speed = SickoGondel5.speed;
         JointMotor motor1 = GetComponent<HingeJoint>().motor;
-        float @as;
-        motor1.targetVelocity = @as = speed;
-        JointMotor by;
-        GetComponent<HingeJoint>().motor = by = motor1;
+        motor1.targetVelocity = speed;
+        GetComponent<HingeJoint>().motor = motor1;
         if(Input.GetKeyDown("left ctrl"))
             if(MotorStart == 0)
                 MotorStart = 1;
@@ -29,10 +27,8 @@ public class SickoGondel5: MonoBehaviour
         // Overwrites the earlier assignment, so only the leader's target reaches this hinge.
         float targetVelocity = Gondel.GetComponent<HingeJoint>().motor.targetVelocity;
         JointMotor motor2 = GetComponent<HingeJoint>().motor;
-        float @if;
-        motor2.targetVelocity = @if = targetVelocity;
-        JointMotor @in;
-        GetComponent<HingeJoint>().motor = @in = motor2;
+        motor2.targetVelocity = targetVelocity;
+        GetComponent<HingeJoint>().motor = motor2;
         if(SickoGondel5.speed < (double) futspeed)
             SickoGondel5.speed += 800f * Time.deltaTime;
         if(SickoGondel5.speed > (double) futspeed)

@@ -35,10 +35,8 @@ public class SickoGondelKreuz : MonoBehaviour
                 Sicherheitsbremse = 0;
         float speed = SickoGondelKreuz.speed;
         JointMotor motor1 = GetComponent<HingeJoint>().motor;
-        float z;
-        motor1.targetVelocity = z = speed;
-        JointMotor an;
-        GetComponent<HingeJoint>().motor = an = motor1;
+        motor1.targetVelocity = speed;
+        GetComponent<HingeJoint>().motor = motor1;
         if (futspeed > 0.00999999977648258 ||
             !(futspeed >= -0.00999999977648258) && MotorStart == 1)
             if (!GetComponent<Rigidbody>().useGravity)

@@ -23,10 +23,8 @@ public class abe : MonoBehaviour
 		{
 			float x = transform.eulerAngles.x + 2 * Time.maximumDeltaTime;
 			Vector3 eulerAngles = transform.eulerAngles;
-			float @in;
-			eulerAngles.x = @in = x;
-			Vector3 @is;
-			transform.eulerAngles = @is = eulerAngles;
+			eulerAngles.x = x;
+			transform.eulerAngles = eulerAngles;
 		}
 		if (fenster == 0)
 		{
@@ -34,19 +32,15 @@ public class abe : MonoBehaviour
 			{
 				float z = transform.eulerAngles.x - 2 * Time.maximumDeltaTime;
 				Vector3 eulerAngles2 = transform.eulerAngles;
-				float @add;
-				eulerAngles2.x = @add = z;
-				Vector3 @and;
-				transform.eulerAngles = @and = eulerAngles2;
+				eulerAngles2.x = z;
+				transform.eulerAngles = eulerAngles2;
 			}
 			if (!(transform.eulerAngles.x >= 82.50011f))
 			{
 				float @as = 82.50011f;
 				Vector3 eulerAngles3 = transform.eulerAngles;
-				float ddp;
-				eulerAngles3.x = ddp = @as;
-				Vector3 ddq;
-				transform.eulerAngles = ddq = eulerAngles3;
+				eulerAngles3.x = @as;
+				transform.eulerAngles = eulerAngles3;
 			}
 		}
 	}
