@@ -30,7 +30,7 @@ public class CommanderSchriftRundlauf2 : MonoBehaviour
 
 	public virtual IEnumerator boolAN()
 	{
-		yield return new WaitForSeconds((float)0);
+		yield return new WaitForSeconds(0);
 		if (this.an) yield break;
 		// an must be true before Licht starts, or its while loop would exit at once.
 		this.an = true;

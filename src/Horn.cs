@@ -18,12 +18,12 @@ public class Horn : MonoBehaviour
         {
             // The source keeps playing and is only muted, so the horn restarts at the same point
             // in the sound.
-            GetComponent<AudioSource>().volume = (float) 1;
+            GetComponent<AudioSource>().volume = 1;
             horn_signal = 1;
         }
         else
         {
-            GetComponent<AudioSource>().volume = (float) 0;
+            GetComponent<AudioSource>().volume = 0;
             horn_signal = 0;
         }
     }

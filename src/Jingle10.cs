@@ -37,7 +37,7 @@ public class Jingle10 : MonoBehaviour
     public virtual void Update()
     {
         bool gold = true;
-        GetComponent<AudioSource>().volume = (float) 0.9f;
+        GetComponent<AudioSource>().volume = 0.9f;
         // Key 0 plays this jingle; the coroutine swaps in the loaded file after 0.05 s and plays
         // it again.
         if (Input.GetKeyDown("0"))
@@ -74,7 +74,7 @@ public class Jingle10 : MonoBehaviour
 
     public virtual IEnumerator trackchange()
     {
-        yield return new WaitForSeconds((float) 0.05f);
+        yield return new WaitForSeconds(0.05f);
         // titel is static and never set here, so it stays 0 and picks the first match.
         readFile(musicfiles[titel]);
     }

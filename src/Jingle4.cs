@@ -38,7 +38,7 @@ public class Jingle4 : MonoBehaviour
     public virtual void Update()
     {
         bool gold = true;
-        GetComponent<AudioSource>().volume = (float) 0.9f;
+        GetComponent<AudioSource>().volume = 0.9f;
         if (Input.GetKeyDown("4"))
         {
             // Replays the current clip right away; the coroutine swaps in the loaded file after
@@ -75,7 +75,7 @@ public class Jingle4 : MonoBehaviour
 
     public virtual IEnumerator trackchange()
     {
-        yield return new WaitForSeconds((float) 0.05f);
+        yield return new WaitForSeconds(0.05f);
         // titel is static and never set here, so it stays 0 and picks the first match.
         readFile(musicfiles[titel]);
     }

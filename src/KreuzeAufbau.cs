@@ -187,13 +187,13 @@ public class KreuzeAufbau : MonoBehaviour
 	{
 		while (an)
 		{
-			yield return new WaitForSeconds((float)13);
+			yield return new WaitForSeconds(13);
 			futspeed = 130f;
-			yield return new WaitForSeconds((float)175);
+			yield return new WaitForSeconds(175);
 			futspeed = 6f;
-			yield return new WaitForSeconds((float)15);
+			yield return new WaitForSeconds(15);
 			futspeed = 6f;
-			yield return new WaitForSeconds((float)15);
+			yield return new WaitForSeconds(15);
 			futspeed = 6f;
 		}
 	}

@@ -152,16 +152,16 @@ public class KreuzeTraveller : MonoBehaviour
     {
         while (an)
         {
-            yield return new WaitForSeconds((float) 13);
+            yield return new WaitForSeconds(13);
             futspeed = 130;
 
-            yield return new WaitForSeconds((float) 175);
+            yield return new WaitForSeconds(175);
             futspeed = 6;
 
-            yield return new WaitForSeconds((float) 15);
+            yield return new WaitForSeconds(15);
             futspeed = 6;
 
-            yield return new WaitForSeconds((float) 15);
+            yield return new WaitForSeconds(15);
             futspeed = 6;
         }
     }

@@ -42,7 +42,7 @@ public class MonsterBoosGondelSitz1 : UnityEngine.MonoBehaviour
     {
         yield return new UnityEngine.WaitForSeconds(0.001f);
         an = false;
-        ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOff;
+        GetComponent<UnityEngine.Renderer>().material = LightOff;
         StopAllCoroutines();
     }
     
@@ -55,9 +55,9 @@ public class MonsterBoosGondelSitz1 : UnityEngine.MonoBehaviour
         while (an)
         {
             yield return new UnityEngine.WaitForSeconds(0.05f);
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOn;
+            GetComponent<UnityEngine.Renderer>().material = LightOn;
             yield return new UnityEngine.WaitForSeconds(0.05f);
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOff;
+            GetComponent<UnityEngine.Renderer>().material = LightOff;
         }
     }
     

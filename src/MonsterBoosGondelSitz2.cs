@@ -41,7 +41,7 @@ public class MonsterBoosGondelSitz2 : UnityEngine.MonoBehaviour
     {
         yield return new UnityEngine.WaitForSeconds(0.001f);
         an = false;
-        ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOff;
+        GetComponent<UnityEngine.Renderer>().material = LightOff;
         StopAllCoroutines();
     }
     
@@ -53,9 +53,9 @@ public class MonsterBoosGondelSitz2 : UnityEngine.MonoBehaviour
         while (an)
         {
             yield return new UnityEngine.WaitForSeconds(0.05f);
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOff;
+            GetComponent<UnityEngine.Renderer>().material = LightOff;
             yield return new UnityEngine.WaitForSeconds(0.05f);
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOn;
+            GetComponent<UnityEngine.Renderer>().material = LightOn;
         }
     }
     

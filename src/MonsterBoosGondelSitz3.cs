@@ -37,7 +37,7 @@ public class MonsterBoosGondelSitz3 : UnityEngine.MonoBehaviour
     {
         yield return new UnityEngine.WaitForSeconds(0.001f);
         an = false;
-        ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOff;
+        GetComponent<UnityEngine.Renderer>().material = LightOff;
         StopAllCoroutines();
     }
     
@@ -50,7 +50,7 @@ public class MonsterBoosGondelSitz3 : UnityEngine.MonoBehaviour
         while (an)
         {
             yield return new UnityEngine.WaitForSeconds(0.05f);
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOn;
+            GetComponent<UnityEngine.Renderer>().material = LightOn;
         }
     }
     

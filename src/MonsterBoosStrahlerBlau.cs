@@ -20,11 +20,11 @@ public class MonsterBoosStrahlerBlau : UnityEngine.MonoBehaviour
         // leaves the intensity unchanged.
         if (An == 1)
         {
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Light>().intensity = (float)10;
+            GetComponent<UnityEngine.Light>().intensity = 10;
         }
         if (An == 0)
         {
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Light>().intensity = (float)0;
+            GetComponent<UnityEngine.Light>().intensity = 0;
         }
     }
     

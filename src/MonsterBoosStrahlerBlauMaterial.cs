@@ -22,11 +22,11 @@ public class MonsterBoosStrahlerBlauMaterial : UnityEngine.MonoBehaviour
         // current material in place.
         if (An == 1)
         {
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOn;
+            GetComponent<UnityEngine.Renderer>().material = LightOn;
         }
         if (An == 0)
         {
-            ((UnityEngine.Component)this).GetComponent<UnityEngine.Renderer>().material = LightOff;
+            GetComponent<UnityEngine.Renderer>().material = LightOff;
         }
     }
     

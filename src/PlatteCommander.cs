@@ -52,21 +52,21 @@ public class PlatteCommander : MonoBehaviour
 		}
 		if (motorpower == dbl && !(Mathf.Round(speed) >= 3) && !(audio2.volume >= 0.5f)) 
 		{
-			if (!(((HingeJoint)Gondel.GetComponent<HingeJoint>()).motor.force <= 0.1f)) 
+			if (!(Gondel.GetComponent<HingeJoint>().motor.force <= 0.1f)) 
 			{
 				audio2.volume += 0.06f;
 			}
 		}
 		if (motorpower == dbl && Mathf.Round(speed) == 3 && !(audio2.volume <= 0.2f)) 
 		{
-			if (!(((HingeJoint)Gondel.GetComponent<HingeJoint>()).motor.force <= 0.1f)) 
+			if (!(Gondel.GetComponent<HingeJoint>().motor.force <= 0.1f)) 
 			{
 				audio2.volume -= 0.06f;
 			}
 		}
 		if (motorpower == dbl && !(Mathf.Round(speed) >= Mathf.Round(futspeed)) && !(audio2.volume >= 0.5f)) 
 		{
-			if (!(((HingeJoint)Gondel.GetComponent<HingeJoint>()).motor.force >= 0.1f)) 
+			if (!(Gondel.GetComponent<HingeJoint>().motor.force >= 0.1f)) 
 			{
 				audio2.volume += 0.06f;
 			}
@@ -191,21 +191,21 @@ public class PlatteCommander : MonoBehaviour
 		}
 		if (!(speed <= 60)) 
 		{
-			if (!(((HingeJoint)Gondel.GetComponent<HingeJoint>()).motor.force >= 0.1f)) 
+			if (!(Gondel.GetComponent<HingeJoint>().motor.force >= 0.1f)) 
 			{
 				speed = 60;
 			}
 		}
 		if (!(speed <= 3)) 
 		{
-			if (!(((HingeJoint)Gondel.GetComponent<HingeJoint>()).motor.force <= 0.1f)) 
+			if (!(Gondel.GetComponent<HingeJoint>().motor.force <= 0.1f)) 
 			{
 				speed = 3;
 			}
 		}
 		if (!(speed >= 0)) 
 		{
-			if (!(((HingeJoint)Kreuz.GetComponent<HingeJoint>()).motor.targetVelocity >= 1)) 
+			if (!(Kreuz.GetComponent<HingeJoint>().motor.targetVelocity >= 1)) 
 			{
 				speed = 0;
 			}

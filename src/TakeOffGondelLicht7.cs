@@ -52,7 +52,7 @@ public class TakeOffGondelLicht7 : MonoBehaviour
     public virtual IEnumerator Licht()
     {
         while (an) {
-            yield return new WaitForSeconds((float)0.1f);
+            yield return new WaitForSeconds(0.1f);
             GetComponent<Renderer>().material = LichtAn;
         }
     }

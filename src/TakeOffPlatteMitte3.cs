@@ -54,11 +54,11 @@ public class TakeOffPlatteMitte3 : MonoBehaviour
     public virtual IEnumerator Licht()
     {
         while (an) {
-            yield return new WaitForSeconds((float)0.065f);
+            yield return new WaitForSeconds(0.065f);
             GetComponent<Renderer>().material = LichtAn;
-            yield return new WaitForSeconds((float)0.065f);
+            yield return new WaitForSeconds(0.065f);
             GetComponent<Renderer>().material = LichtAus;
-            yield return new WaitForSeconds((float)0.065f);
+            yield return new WaitForSeconds(0.065f);
             GetComponent<Renderer>().material = LichtAn;
         }
     }

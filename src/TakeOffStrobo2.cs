@@ -34,9 +34,9 @@ public class TakeOffStrobo2 : MonoBehaviour
         while (an) {
             GetComponent<Light>().intensity = 3;
             GetComponent<Light>().color = Color.black;
-            yield return new WaitForSeconds((float)0.05f);
+            yield return new WaitForSeconds(0.05f);
             GetComponent<Light>().color = Color.white;
-            yield return new WaitForSeconds((float)0.1f);
+            yield return new WaitForSeconds(0.1f);
         }
     }
 
