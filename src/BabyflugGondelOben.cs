@@ -41,9 +41,8 @@ public class BabyflugGondelOben : MonoBehaviour {
 			// Snaps back to 1° so the decrement cannot leave the angle below 1, which would read
 			// back near 360.
 			if (transform.localEulerAngles.z <1) {
-			int x=1;
 				Vector3 position = transform.localEulerAngles;
-				position.z = x;
+				position.z = 1;
 				transform.localEulerAngles = position;
 				}
 			

@@ -51,9 +51,8 @@ public class Buegel : MonoBehaviour
 		}
 		if (!(transform.eulerAngles.x <= 200f))
 		{
-			int @as = 200;
 			Vector3 rotation3 = transform.eulerAngles;
-			rotation3.x = @as;
+			rotation3.x = 200;
 			transform.eulerAngles = rotation3;
 		}
 	}

@@ -11,17 +11,15 @@ public class CommanderGondelTür : MonoBehaviour
 		// above 139.
 		if (Gondelbuegel.transform.localEulerAngles.z < 51)
 		{
-			int x = 10;
 			Vector3 pos = transform.localPosition;
-			pos.x = x;
+			pos.x = 10;
 			transform.localPosition = pos;
 		}
 		// Between 51 and 139 neither branch runs, so the door keeps its last x.
 		if (Gondelbuegel.transform.localEulerAngles.z > 139)
 		{
-			int x = 1;
 			Vector3 pos = transform.localPosition;
-			pos.x = x;
+			pos.x = 1;
 			transform.localPosition = pos;
 		}
 	}	

@@ -49,9 +49,8 @@ public class DortarelFahrstandFenster : MonoBehaviour
 			}
 			if (!(transform.localPosition.y >= 423.623f))
 			{
-				float @as = 423.623f;
 				Vector3 localPosition3 = transform.localPosition;
-				localPosition3.y = @as;
+				localPosition3.y = 423.623f;
 				transform.localPosition = localPosition3;
 			}
 		}

@@ -35,9 +35,8 @@ public class DortarelFahrstandTür : MonoBehaviour
 			transform.localEulerAngles = localEulerAngles2;
 			if (!(transform.localEulerAngles.y >= 261.3f))
 			{
-				float @as = 261.3f;
 				Vector3 localEulerAngles3 = transform.localEulerAngles;
-				localEulerAngles3.y = @as;
+				localEulerAngles3.y = 261.3f;
 				transform.localEulerAngles = localEulerAngles3;
 			}
 		}

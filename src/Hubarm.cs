@@ -44,9 +44,8 @@ public class Hubarm : MonoBehaviour
 		
 
 		// Motor force is rewritten to 1000 each frame before the target velocity is set.
-		int dd = 1000;
         JointMotor  ddx = GetComponent<HingeJoint>().motor;
-        ddx.force = dd;
+        ddx.force = 1000;
         GetComponent<HingeJoint>().motor = ddx;
         float  ddy = turspeed;
         JointMotor  ddz = GetComponent<HingeJoint>().motor;

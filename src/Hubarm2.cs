@@ -81,9 +81,8 @@ public class Hubarm2 : MonoBehaviour
 		}
 		
 
-		int dd = 1000;
         JointMotor  ddx = GetComponent<HingeJoint>().motor;
-        ddx.force = dd;
+        ddx.force = 1000;
         GetComponent<HingeJoint>().motor = ddx;
         float  ddy = turspeed;
         JointMotor  ddz = GetComponent<HingeJoint>().motor;

@@ -49,9 +49,8 @@ public class PodiumApresSki2 : MonoBehaviour
 				transform.eulerAngles = position;
 			}
 		if (transform.eulerAngles.x < -320) {
-				float x = -320;
 				Vector3 position = transform.eulerAngles;
-				position.x = x;
+				position.x = -320;
 				transform.eulerAngles = position;
 				}
 			}

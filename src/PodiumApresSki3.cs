@@ -47,9 +47,8 @@ public class PodiumApresSki3 : MonoBehaviour
 				transform.localPosition = position;
 			}
 		if (transform.localPosition.y < -320) {
-				float x = -320;
 				Vector3 position = transform.localPosition;
-				position.y = x;
+				position.y = -320;
 				transform.localPosition = position;
 				}
 			}

@@ -50,9 +50,8 @@ public class SickoGondel1: MonoBehaviour
                 Sicherheitsbremse2 = 0;
         if(futspeed == 0)
         {
-            int num = 0;
             JointMotor motor = GetComponent<HingeJoint>().motor;
-            motor.targetVelocity = (float) num;
+            motor.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor;
         }
         // Seats can only be latched when the podium's x angle is strictly between 309 and 310
@@ -113,9 +112,8 @@ public class SickoGondel1: MonoBehaviour
         // every frame.
         if(!(Podium.transform.eulerAngles.y <= 311.0))
         {
-            int num1 = 160;
             Vector3 localEulerAngles1 = transform.localEulerAngles;
-            localEulerAngles1.y = (float) num1;
+            localEulerAngles1.y = 160;
             transform.localEulerAngles = localEulerAngles1;
         }
         // With all three seats latched and the motor on, speed is forced to 40 straight away,
@@ -123,9 +121,8 @@ public class SickoGondel1: MonoBehaviour
         if(StartStopp == 1 && StartStopp2 == 1 && StartStopp3 == 1 && MotorStart == 1)
         {
             futspeed = 40f;
-            int num1 = 40;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            motor2.targetVelocity = (float) num1;
+            motor2.targetVelocity = 40;
             GetComponent<HingeJoint>().motor = motor2;
         }
         // An unlatched seat stops the gondola when its y enters a 4-degree window; these windows
@@ -134,27 +131,24 @@ public class SickoGondel1: MonoBehaviour
             !(transform.localEulerAngles.y >= 162.0) && MotorStart == 1)
         {
             futspeed = 0f;
-            int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            motor2.targetVelocity = (float) num1;
+            motor2.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor2;
         }
         if(StartStopp2 == 0 && !(transform.localEulerAngles.y <= 248.0) &&
             !(transform.localEulerAngles.y >= 252.0) && Sicherheitsbremse == 1 && MotorStart == 1)
         {
             futspeed = 0f;
-            int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            motor2.targetVelocity = (float) num1;
+            motor2.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor2;
         }
         if(StartStopp3 == 0 && !(transform.localEulerAngles.y <= 68.0) &&
             !(transform.localEulerAngles.y >= 72.0) && Sicherheitsbremse == 1 && MotorStart == 1)
         {
             futspeed = 0.0f;
-            int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            motor2.targetVelocity = (float) num1;
+            motor2.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor2;
         }
         // Ramps 800 degrees per second toward futspeed; at 60 fps that is about 13.3 per frame, so

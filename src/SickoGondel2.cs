@@ -47,9 +47,8 @@ public class SickoGondel2: MonoBehaviour
                 Sicherheitsbremse2 = 0;
         if(futspeed == 0)
         {
-            int num = 0;
             JointMotor motor = GetComponent<HingeJoint>().motor;
-            motor.targetVelocity = (float) num;
+            motor.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor;
         }
         // Latching needs the podium's x angle strictly between 309 and 310 degrees; seats two and
@@ -105,17 +104,15 @@ public class SickoGondel2: MonoBehaviour
         // While the podium's y is above 311, the gondola is held at a local y of 220.
         if(!(Podium.transform.eulerAngles.y <= 311.0))
         {
-            int num1 = 220;
             Vector3 localEulerAngles1 = transform.localEulerAngles;
-            localEulerAngles1.y = (float) num1;
+            localEulerAngles1.y = 220;
             transform.localEulerAngles = localEulerAngles1;
         }
         if(StartStopp == 1 && StartStopp2 == 1 && StartStopp3 == 1 && MotorStart == 1)
         {
             futspeed = 40f;
-            int num1 = 40;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            motor2.targetVelocity = (float) num1;
+            motor2.targetVelocity = 40;
             GetComponent<HingeJoint>().motor = motor2;
         }
         // Stop windows for unlatched seats are centred on 40, 130 and 320 degrees, each 4 degrees
@@ -124,27 +121,24 @@ public class SickoGondel2: MonoBehaviour
             !(transform.localEulerAngles.y >= 42.0) && MotorStart == 1)
         {
             futspeed = 0f;
-            int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            motor2.targetVelocity = (float) num1;
+            motor2.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor2;
         }
         if(StartStopp2 == 0 && !(transform.localEulerAngles.y <= 128.0) &&
             !(transform.localEulerAngles.y >= 132.0) && Sicherheitsbremse == 1 && MotorStart == 1)
         {
             futspeed = 0f;
-            int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            motor2.targetVelocity = (float) num1;
+            motor2.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor2;
         }
         if(StartStopp3 == 0 && !(transform.localEulerAngles.y <= 318.0) &&
             !(transform.localEulerAngles.y >= 322.0) && Sicherheitsbremse == 1 && MotorStart == 1)
         {
             futspeed = 0.0f;
-            int num1 = 0;
             JointMotor motor2 = GetComponent<HingeJoint>().motor;
-            motor2.targetVelocity = (float) num1;
+            motor2.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor2;
         }
         // Same 800 per second ramp as SickoGondel1, followed by clamping both values to 0 to 40.

@@ -49,9 +49,8 @@ public class SickoGondel3: MonoBehaviour
                 Sicherheitsbremse2 = 0;
         if(futspeed == 0)
         {
-            int num = 0;
             JointMotor motor1 = GetComponent<HingeJoint>().motor;
-            motor1.targetVelocity = (float) num;
+            motor1.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor1;
         }
         if(Input.GetKeyDown("e") && StartStopp == 0 && MotorStart == 1 &&
@@ -99,9 +98,8 @@ public class SickoGondel3: MonoBehaviour
         // Threshold is 310 here instead of 311; above it the local y is held at 100.
         if(!(Podium.transform.eulerAngles.y <= 310.0))
         {
-            int num1 = 100;
             Vector3 localEulerAngles1 = transform.localEulerAngles;
-            localEulerAngles1.y = (float) num1;
+            localEulerAngles1.y = 100;
             transform.localEulerAngles = localEulerAngles1;
         }
         // Only futspeed is set here, so the motor still follows the ramped speed rather than
@@ -113,27 +111,24 @@ public class SickoGondel3: MonoBehaviour
             !(Gondel.transform.eulerAngles.y >= 102.0) && MotorStart == 1)
         {
             futspeed = 0f;
-            int num1 = 0;
             JointMotor motor3 = GetComponent<HingeJoint>().motor;
-            motor3.targetVelocity = (float) num1;
+            motor3.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor3;
         }
         if(StartStopp2 == 0 && !(Gondel.transform.eulerAngles.y <= 188.0) &&
             !(Gondel.transform.eulerAngles.y >= 192.0) && Sicherheitsbremse == 1 && MotorStart == 1)
         {
             futspeed = 0f;
-            int num1 = 0;
             JointMotor motor3 = GetComponent<HingeJoint>().motor;
-            motor3.targetVelocity = (float) num1;
+            motor3.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor3;
         }
         if(StartStopp3 == 0 && !(Gondel.transform.eulerAngles.y <= 8.0) &&
             !(Gondel.transform.eulerAngles.y >= 12.0) && Sicherheitsbremse == 1 && MotorStart == 1)
         {
             futspeed = 0f;
-            int num1 = 0;
             JointMotor motor3 = GetComponent<HingeJoint>().motor;
-            motor3.targetVelocity = (float) num1;
+            motor3.targetVelocity = 0;
             GetComponent<HingeJoint>().motor = motor3;
         }
         // Ramps at 200 per second, a quarter of the other gondolas; at 60 fps about 3.3 per frame,

@@ -42,9 +42,8 @@ public class SickoGondelNeu1 : MonoBehaviour
         // already closed.
         if (Input.GetKeyDown("d") && MotorStart == 1)
         {
-            int num = 10;
             JointLimits limits = GetComponent<HingeJoint>().limits;
-            limits.min = num;
+            limits.min = 10;
             GetComponent<HingeJoint>().limits = limits;
         }
         if (turspeed == -45f && MotorStart == 1)
@@ -70,9 +69,8 @@ public class SickoGondelNeu1 : MonoBehaviour
         }
         // Motor force and target velocity are written back separately because JointMotor is a
         // struct copy; editing it without reassigning has no effect.
-        int num2 = 1000;
         JointMotor motor = GetComponent<HingeJoint>().motor;
-        motor.force = num2;
+        motor.force = 1000;
         GetComponent<HingeJoint>().motor = motor;
         float targetVelocity = turspeed;
         JointMotor motor2 = GetComponent<HingeJoint>().motor;

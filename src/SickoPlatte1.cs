@@ -83,9 +83,8 @@ public class SickoPlatte1 : MonoBehaviour
             // eulerAngles reads back in 0 to 360, so this test for below -320 never holds.
             if (!(transform.eulerAngles.x >= -320f))
             {
-                int num = -320;
                 Vector3 eulerAngles = transform.eulerAngles;
-                eulerAngles.x = num;
+                eulerAngles.x = -320;
                 transform.eulerAngles = eulerAngles;
             }
         }

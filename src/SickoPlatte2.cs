@@ -82,9 +82,8 @@ public class SickoPlatte2 : MonoBehaviour
             // eulerAngles is never negative, so this branch cannot run.
             if (!(transform.eulerAngles.x >= -320f))
             {
-                int num = -320;
                 Vector3 eulerAngles = transform.eulerAngles;
-                eulerAngles.x = num;
+                eulerAngles.x = -320;
                 transform.eulerAngles = eulerAngles;
             }
         }

@@ -81,9 +81,8 @@ public class SickoPlatte3 : MonoBehaviour
             // Unreachable, since eulerAngles.x is always 0 to 360.
             if (!(transform.eulerAngles.x >= -320f))
             {
-                int num = -320;
                 Vector3 eulerAngles = transform.eulerAngles;
-                eulerAngles.x = num;
+                eulerAngles.x = -320;
                 transform.eulerAngles = eulerAngles;
             }
         }

@@ -80,9 +80,8 @@ public class SickoPlatte4 : MonoBehaviour
             // Unreachable, since eulerAngles.x is never negative.
             if (!(transform.eulerAngles.x >= -320f))
             {
-                int num = -320;
                 Vector3 eulerAngles = transform.eulerAngles;
-                eulerAngles.x = num;
+                eulerAngles.x = -320;
                 transform.eulerAngles = eulerAngles;
             }
         }

@@ -61,9 +61,8 @@ public class SuperChaosBuegel : MonoBehaviour
             turspeed = -45f;
         }
         // JointMotor is a struct, so each change must be written back to the hinge.
-        int num = 1000;
         JointMotor motor = GetComponent<HingeJoint>().motor;
-        motor.force = num;
+        motor.force = 1000;
         GetComponent<HingeJoint>().motor = motor;
         float targetVelocity = turspeed;
         JointMotor motor2 = GetComponent<HingeJoint>().motor;

@@ -13,9 +13,8 @@ public class SuperChaosGondelAusgang2 : MonoBehaviour
 	   if (Arm.GetComponent<HingeJoint>().limits.min < 0.05F && Arm.GetComponent<HingeJoint>().limits.min > -0.05F && Podium.transform.eulerAngles.x > 315 && Podium.transform.eulerAngles.x < 320)
        {
             // Fixed exit yaw of 160 degrees for this platform; the third platform uses 220.
-            float ddy = 160;
             Vector3 angs = transform.eulerAngles;
-            angs.y = ddy;
+            angs.y = 160;
             transform.eulerAngles = angs;
         }    
     }

@@ -14,9 +14,8 @@ public class SuperChaosGondelAusgang3 : MonoBehaviour
 	   if (Arm.GetComponent<HingeJoint>().limits.min < 0.05F && Arm.GetComponent<HingeJoint>().limits.min > -0.05F && Podium.transform.eulerAngles.x > 315 && Podium.transform.eulerAngles.x < 320)
        {
             // Fixed exit yaw of 220 degrees, differing from the 160 of the second platform.
-            float ddy = 220;
             Vector3 angs = transform.eulerAngles;
-            angs.y = ddy;
+            angs.y = 220;
             transform.eulerAngles = angs;
         }    
     }

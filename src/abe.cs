@@ -37,9 +37,8 @@ public class abe : MonoBehaviour
 			}
 			if (!(transform.eulerAngles.x >= 82.50011f))
 			{
-				float @as = 82.50011f;
 				Vector3 eulerAngles3 = transform.eulerAngles;
-				eulerAngles3.x = @as;
+				eulerAngles3.x = 82.50011f;
 				transform.eulerAngles = eulerAngles3;
 			}
 		}
