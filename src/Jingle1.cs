@@ -37,7 +37,7 @@ public class Jingle1 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool gold = true;
+        bool wahr = true;
         GetComponent<AudioSource>().volume = 0.9f;
         if (Input.GetKeyDown("1"))
         {
@@ -67,7 +67,7 @@ public class Jingle1 : MonoBehaviour
         if (Input.GetKeyDown("0"))
             GetComponent<AudioSource>().Stop();
         // Static flag for other scripts: 1 while this source is playing.
-        if (GetComponent<AudioSource>().isPlaying == gold)
+        if (GetComponent<AudioSource>().isPlaying == wahr)
             jingle01 = 1;
         else
             jingle01 = 0;

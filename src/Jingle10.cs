@@ -36,7 +36,7 @@ public class Jingle10 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool gold = true;
+        bool wahr = true;
         GetComponent<AudioSource>().volume = 0.9f;
         // Key 0 plays this jingle; the coroutine swaps in the loaded file after 0.05 s and plays
         // it again.
@@ -66,7 +66,7 @@ public class Jingle10 : MonoBehaviour
         if (Input.GetKeyDown("2"))
             GetComponent<AudioSource>().Stop();
         // Static flag for other scripts: 1 while this source is playing.
-        if (GetComponent<AudioSource>().isPlaying == gold)
+        if (GetComponent<AudioSource>().isPlaying == wahr)
             jingle010 = 1;
         else
             jingle010 = 0;

@@ -33,7 +33,7 @@ public class PlatteCommander : MonoBehaviour
 	public static int Knopf;
 	public virtual  void  Update ()
 	{
-		var dbl = true;
+		var on = true;
 		speed_rounded = ((int)(Mathf.Round(speed) ));
 		print(speed_rounded);
 		futspeed_rounded = ((int)(Mathf.Round(futspeed) ));
@@ -46,32 +46,32 @@ public class PlatteCommander : MonoBehaviour
 		{
 			Audio.volume += 0.06f;
 		}
-		if (motorpower == dbl && Mathf.Round(speed) == Mathf.Round(futspeed) && !(audio2.volume <= 0.2f)) 
+		if (motorpower == on && Mathf.Round(speed) == Mathf.Round(futspeed) && !(audio2.volume <= 0.2f)) 
 		{
 			audio2.volume -= 0.06f;
 		}
-		if (motorpower == dbl && !(Mathf.Round(speed) >= 3) && !(audio2.volume >= 0.5f)) 
+		if (motorpower == on && !(Mathf.Round(speed) >= 3) && !(audio2.volume >= 0.5f)) 
 		{
 			if (!(Gondel.GetComponent<HingeJoint>().motor.force <= 0.1f)) 
 			{
 				audio2.volume += 0.06f;
 			}
 		}
-		if (motorpower == dbl && Mathf.Round(speed) == 3 && !(audio2.volume <= 0.2f)) 
+		if (motorpower == on && Mathf.Round(speed) == 3 && !(audio2.volume <= 0.2f)) 
 		{
 			if (!(Gondel.GetComponent<HingeJoint>().motor.force <= 0.1f)) 
 			{
 				audio2.volume -= 0.06f;
 			}
 		}
-		if (motorpower == dbl && !(Mathf.Round(speed) >= Mathf.Round(futspeed)) && !(audio2.volume >= 0.5f)) 
+		if (motorpower == on && !(Mathf.Round(speed) >= Mathf.Round(futspeed)) && !(audio2.volume >= 0.5f)) 
 		{
 			if (!(Gondel.GetComponent<HingeJoint>().motor.force >= 0.1f)) 
 			{
 				audio2.volume += 0.06f;
 			}
 		}
-		if (motorpower == dbl && !(Mathf.Round(speed) <= Mathf.Round(futspeed)) && !(audio2.volume <= 0.2f)) 
+		if (motorpower == on && !(Mathf.Round(speed) <= Mathf.Round(futspeed)) && !(audio2.volume <= 0.2f)) 
 		{
 			audio2.volume -= 0.06f;
 		}
@@ -119,7 +119,7 @@ public class PlatteCommander : MonoBehaviour
 				GetComponent<Rigidbody>().useGravity = false;
 			}
 		}
-		if (MotorStart == 0 && GetComponent<Rigidbody>().useGravity == dbl) 
+		if (MotorStart == 0 && GetComponent<Rigidbody>().useGravity == on) 
 		{
 			GetComponent<Rigidbody>().useGravity = false;
 		}

@@ -15,13 +15,12 @@ public class awl : MonoBehaviour
     {
         // The motor is reapplied every frame from speed, so a change made by the key checks below
         // only reaches the joint on the next frame.
-        float num = -this.speed;
+        float targetVelocity = -this.speed;
         // JointMotor is a struct, so it must be copied, edited and assigned back to the joint, or
         // the change is lost.
         JointMotor motor = this.GetComponent<HingeJoint>().motor;
         HingeJoint component = this.GetComponent<HingeJoint>();
-        float num2 = num;
-        motor.targetVelocity = num2;
+        motor.targetVelocity = targetVelocity;
         component.motor = motor;
         if (Input.GetKeyDown("z"))
         {
