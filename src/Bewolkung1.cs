@@ -10,13 +10,13 @@ public class Bewolkung1 : MonoBehaviour
     public virtual void Update()
     {
         rotation = (int) Cube.transform.eulerAngles.z;
-        // Both keyed branches can run in one frame: between 0 and 1.5, holding z changes exposure
-        // by -0.4 + 0.25 = -0.15 per second.
-        if (Input.GetKey("z") && ((dynamic) GetComponent<Renderer>().material).exposure > 0)
+        // While z is held with the sun between 245 and 360 degrees, exposure sinks at 0.4 per
+        // second; between 120 and 180 degrees it rises at 0.25 per second, up to 1.5.
+        if (Input.GetKey("z") && rotation > 245 && rotation < 360 && ((dynamic) GetComponent<Renderer>().material).exposure > 0)
         {
             ((dynamic) GetComponent<Renderer>().material).exposure = ((dynamic) GetComponent<Renderer>().material).exposure - 0.4f * Time.deltaTime;
         }
-        if (Input.GetKey("z") && ((dynamic) GetComponent<Renderer>().material).exposure < 1.5f)
+        if (Input.GetKey("z") && rotation < 180 && rotation > 120 && ((dynamic) GetComponent<Renderer>().material).exposure < 1.5f)
         {
             ((dynamic) GetComponent<Renderer>().material).exposure = ((dynamic) GetComponent<Renderer>().material).exposure + 0.25f * Time.deltaTime;
         }

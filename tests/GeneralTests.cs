@@ -161,7 +161,7 @@ public class WeatherTests : Scene
     }
 
     [Fact]
-    public void Z_held_lowers_the_cloud_exposure_and_u_toggles_the_rain()
+    public void Z_held_lowers_or_raises_the_cloud_exposure_with_the_sun_and_u_toggles_the_rain()
     {
         var clouds = Make<Bewolkung1>("clouds", typeof(Renderer));
         clouds.Cube = new GameObject("sun cube");
@@ -169,6 +169,10 @@ public class WeatherTests : Scene
         var rain = Make<Regen>("rain", typeof(ParticleSystem)).GetComponent<ParticleSystem>();
         var rainSound = Make<RegenSound>("rain sound", typeof(AudioSource)).GetComponent<AudioSource>();
 
+        clouds.Cube.transform.eulerAngles = new Vector3(0, 0, 300);
+        Host.Hold("z", 1);
+        Assert.InRange(clouds.GetComponent<Renderer>().material.exposure, 0.59f, 0.61f);
+        clouds.Cube.transform.eulerAngles = new Vector3(0, 0, 150);
         Host.Hold("z", 1);
         Assert.InRange(clouds.GetComponent<Renderer>().material.exposure, 0.84f, 0.86f);
 
