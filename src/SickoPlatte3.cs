@@ -59,8 +59,7 @@ public class SickoPlatte3 : MonoBehaviour
                 fenster = 0;
             }
         }
-        // Raising stops at 25 degrees, but lowering below stops only at 30, so the two never meet
-        // at one angle.
+        // Raising stops at 25 degrees and lowering at 5.
         if (fenster == 1 && MotorStart == 1 && Bugel2 == 0 && !(Bugel.transform.eulerAngles.x <= 89.5f) && !(Arm.GetComponent<HingeJoint>().limits.min >= 0.05f) && !(Arm.GetComponent<HingeJoint>().limits.min <= -0.05f) && !(transform.eulerAngles.x >= 25f))
         {
             // 0.3 times maximumDeltaTime is about 0.1 degrees per frame with the default value.
@@ -71,7 +70,7 @@ public class SickoPlatte3 : MonoBehaviour
         }
         if (fenster == 0 && MotorStart == 1 && Bugel2 == 0 && !(Bugel.transform.eulerAngles.x <= 89.5f) && !(Arm.GetComponent<HingeJoint>().limits.min >= 0.05f) && !(Arm.GetComponent<HingeJoint>().limits.min <= -0.05f))
         {
-            if (!(transform.eulerAngles.x <= 30f))
+            if (!(transform.eulerAngles.x <= 5f))
             {
                 float x2 = transform.eulerAngles.x - 0.3f * Time.maximumDeltaTime;
                 Vector3 eulerAngles = transform.eulerAngles;

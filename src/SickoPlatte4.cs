@@ -60,7 +60,7 @@ public class SickoPlatte4 : MonoBehaviour
                 fenster = 0;
             }
         }
-        // Raising stops at 25 degrees and lowering stops at 30, as in SickoPlatte3.
+        // Raising stops at 25 degrees and lowering at 5, as in SickoPlatte3.
         if (fenster == 1 && MotorStart == 1 && Bugel2 == 0 && !(Bugel.transform.eulerAngles.x <= 89.5f) && !(Arm.GetComponent<HingeJoint>().limits.min >= 0.05f) && !(Arm.GetComponent<HingeJoint>().limits.min <= -0.05f) && !(transform.eulerAngles.x >= 25f))
         {
             float x = transform.eulerAngles.x + 0.3f * Time.maximumDeltaTime;
@@ -70,7 +70,7 @@ public class SickoPlatte4 : MonoBehaviour
         }
         if (fenster == 0 && MotorStart == 1 && Bugel2 == 0 && !(Bugel.transform.eulerAngles.x <= 89.5f) && !(Arm.GetComponent<HingeJoint>().limits.min >= 0.05f) && !(Arm.GetComponent<HingeJoint>().limits.min <= -0.05f))
         {
-            if (!(transform.eulerAngles.x <= 30f))
+            if (!(transform.eulerAngles.x <= 5f))
             {
                 float x2 = transform.eulerAngles.x - 0.3f * Time.maximumDeltaTime;
                 Vector3 eulerAngles = transform.eulerAngles;

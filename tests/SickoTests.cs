@@ -65,6 +65,29 @@ public class SickoPodiumTests : Scene
         Host.Run(1);
         Assert.InRange(platte.transform.eulerAngles.x, 26, 28);
     }
+
+    [Fact]
+    public void P_raises_podiums_3_and_4_to_25_and_P_again_lowers_them()
+    {
+        var arm = new GameObject("SickoArm");
+        arm.AddComponent<HingeJoint>();
+        var bugel = new GameObject("SickoBugel");
+        bugel.transform.eulerAngles = new Vector3(90, 0, 0);
+        var platte3 = Make<SickoPlatte3>("SickoPlatte3");
+        (platte3.Arm, platte3.Bugel, platte3.Bugel2) = (arm, bugel, 0);
+        var platte4 = Make<SickoPlatte4>("SickoPlatte4");
+        (platte4.Arm, platte4.Bugel, platte4.Bugel2) = (arm, bugel, 0);
+
+        Host.Tap("left ctrl");
+        Host.Tap("p");
+        Host.Run(5);
+        Assert.InRange(platte3.transform.eulerAngles.x, 25, 25.1f);
+        Assert.InRange(platte4.transform.eulerAngles.x, 25, 25.1f);
+        Host.Tap("p");
+        Host.Run(4);
+        Assert.InRange(platte3.transform.eulerAngles.x, 4.9f, 5);
+        Assert.InRange(platte4.transform.eulerAngles.x, 4.9f, 5);
+    }
 }
 
 // J41: Sicko swing and its drive sound.
